@@ -1,0 +1,26 @@
+namespace WGestCom {
+  using System.Runtime.CompilerServices;
+  using System.Runtime.InteropServices;
+  using sggComLib;
+
+  /// <summary>
+  /// COM task interface with Params and Run only; the GUID ties it to the registered type.
+  /// </summary>
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+  [Guid("31017AE8-0380-CF0A-AEB4-0000E80C11B9")]
+  [ComImport()]
+  public interface CtfTaskDBasCreateTable : ITask {
+    [DispId(1000)]
+    Table Params { [return: MarshalAs(UnmanagedType.Interface)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    [DispId(1000)]
+    get; }
+
+    /// <summary>
+    /// Run is invoked by DispId 2000, shared with every task interface here.
+    /// </summary>
+    [DispId(2000)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    void Run();
+  }
+}

@@ -1,0 +1,26 @@
+namespace WGestCom {
+  using System.Runtime.CompilerServices;
+  using System.Runtime.InteropServices;
+  using sggComLib;
+
+  /// <summary>
+  /// COM task interface with Params and Run only; its GUID must match the registration.
+  /// </summary>
+  [ComImport()]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+  [Guid("31017AE8-0300-CF0A-AEB4-0000E80C11B9")]
+  public interface CtfTaskDBasSetUpRel : ITask {
+    [DispId(1000)]
+    Table Params { [return: MarshalAs(UnmanagedType.Interface)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    [DispId(1000)]
+    get; }
+
+    /// <summary>
+    /// Run takes no arguments; input is read from Params.
+    /// </summary>
+    [DispId(2000)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    void Run();
+  }
+}

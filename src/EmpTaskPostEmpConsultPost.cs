@@ -1,0 +1,37 @@
+using System;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using sggComLib;
+
+namespace WGestCom {
+	/// <summary>
+	/// Task that consults loan postings. 4160 is the same TypeLibType flag value as 0x1040 on the
+	/// other interfaces.
+	/// </summary>
+	[ComImport, Guid("31017AE8-0481-4821-AEB4-0000E80C11B9"), DefaultMember("fldCode"), TypeLibType((short)4160)]
+	public interface EmpTaskPostEmpConsultPost : ITask {
+		[DispId(1000)]
+		Table Params {
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(1000)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[DispId(2000), MethodImpl(MethodImplOptions.InternalCall)]
+		void Run();
+
+		/// <summary>
+		/// DispId 0 makes fldCode the default member; set it before Run.
+		/// </summary>
+		[DispId(0)]
+		string fldCode {
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+	}
+}

@@ -1,0 +1,59 @@
+namespace WGestCom
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// COM declaration for credit note creation; the Guid alone distinguishes it from the other
+    /// typed creation interfaces, which share the same members.
+    /// </summary>
+    [ComImport()]
+    [TypeLibType(((short)(4160)))]
+    [Guid("31017AE8-0901-7AF5-AEB4-0000E80C11B9")]
+    public interface WgcTaskPieceCliCreateAvo : sggComLib.ITask
+    {
+        
+        [DispId(1000)]
+        sggComLib.Table Params
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1000)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2000)]
+        void Run();
+        
+        /// <summary>
+        /// DispIds 2 and 39 match the other typed creation tasks, so code setting them can be
+        /// shared once the object is cast.
+        /// </summary>
+        [DispId(2)]
+        bool fldCreate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(2)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(2)]
+            [param: In()]
+            set;
+        }
+        
+        [DispId(39)]
+        int fldOpenMode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(39)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(39)]
+            [param: In()]
+            set;
+        }
+    }
+}
