@@ -20,7 +20,7 @@ namespace WGestCom
         /// here.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
         new global::System.Collections.IEnumerator GetEnumerator();
@@ -29,7 +29,7 @@ namespace WGestCom
         int TableId
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(1001)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -37,7 +37,7 @@ namespace WGestCom
         string TableName
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(1003)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -46,7 +46,7 @@ namespace WGestCom
         string TableTitle
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(1004)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -55,7 +55,7 @@ namespace WGestCom
         bool ReadOnly
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(1005)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -63,7 +63,7 @@ namespace WGestCom
         string RecorName
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(1006)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -72,7 +72,7 @@ namespace WGestCom
         int CurN
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(1007)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -80,7 +80,7 @@ namespace WGestCom
         int NbN
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(1008)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -88,7 +88,7 @@ namespace WGestCom
         int CurUD
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(1009)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -96,13 +96,13 @@ namespace WGestCom
         int CurIndex
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(1010)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             // CurIndex is the only writable table-level property here, so changing it is how the
             // caller switches the active index. Read and Exists take an index number on the same
             // scale.
             [global::System.Runtime.InteropServices.DispIdAttribute(1010)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -111,7 +111,7 @@ namespace WGestCom
         bool Deleted
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(1011)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -119,7 +119,7 @@ namespace WGestCom
         global::sggComLib.Document Document
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(1012)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -130,7 +130,7 @@ namespace WGestCom
         /// the DispIds of the typed properties below.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(2000)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
         object GetVal([global::System.Runtime.InteropServices.InAttribute()] int FieldId);
         
@@ -139,42 +139,42 @@ namespace WGestCom
         /// column counts that bound Ligne and Col.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(2013)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
         object GetValLC([global::System.Runtime.InteropServices.InAttribute()] int FieldId, [global::System.Runtime.InteropServices.InAttribute()] int Ligne, [global::System.Runtime.InteropServices.InAttribute()] int Col);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2001)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int GetValRef([global::System.Runtime.InteropServices.InAttribute()] int FieldId);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2002)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetValRtf([global::System.Runtime.InteropServices.InAttribute()] int FieldId);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2011)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         global::sggComLib.IImage GetValPict([global::System.Runtime.InteropServices.InAttribute()] int FieldId);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2004)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetVal([global::System.Runtime.InteropServices.InAttribute()] int FieldId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Value);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2014)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetValLC([global::System.Runtime.InteropServices.InAttribute()] int FieldId, [global::System.Runtime.InteropServices.InAttribute()] int Ligne, [global::System.Runtime.InteropServices.InAttribute()] int Col, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Value);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2005)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetValRef([global::System.Runtime.InteropServices.InAttribute()] int FieldId, [global::System.Runtime.InteropServices.InAttribute()] int Value);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2006)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetValRtf([global::System.Runtime.InteropServices.InAttribute()] int FieldId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Value);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2012)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetValPict([global::System.Runtime.InteropServices.InAttribute()] int FieldId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::sggComLib.IImage pPict);
         
         /// <summary>
@@ -182,7 +182,7 @@ namespace WGestCom
         /// with only FieldId always passes 0 for both.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(2008)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ClearVal([global::System.Runtime.InteropServices.InAttribute()] int FieldId, [global::System.Runtime.InteropServices.InAttribute()] int Ligne = 0, [global::System.Runtime.InteropServices.InAttribute()] int Col = 0);
         
         /// <summary>
@@ -190,20 +190,20 @@ namespace WGestCom
         /// cleared as well, so pass false explicitly to keep it.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(2009)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Clear([global::System.Runtime.InteropServices.InAttribute()] bool ClearUD = true);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2010)]
         global::sggComLib.IFieldColl Fields
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(2010)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2020)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FillValList([global::System.Runtime.InteropServices.InAttribute()] int FieldId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::sggComLib.Table pTable, [global::System.Runtime.InteropServices.InAttribute()] int Opts);
         
         /// <summary>
@@ -211,11 +211,11 @@ namespace WGestCom
         /// callee, so callers must use the string after the call rather than their own copy.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(2021)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int PickupVal([global::System.Runtime.InteropServices.InAttribute()] int FieldId, [global::System.Runtime.InteropServices.InAttribute()] global::sggComLib.ePickMode Options, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.Out()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string szDef);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2022)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         string DoFieldAction([global::System.Runtime.InteropServices.InAttribute()] int FieldId, [global::System.Runtime.InteropServices.InAttribute()] int Action);
         
@@ -224,7 +224,7 @@ namespace WGestCom
         /// Ligne and Col passed to GetValLC and SetValLC stay inside the reported range.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(2023)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetFieldDim([global::System.Runtime.InteropServices.InAttribute()] int FieldId, out int NbLines, out int NbCols);
         
         /// <summary>
@@ -233,23 +233,23 @@ namespace WGestCom
         /// move.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(2024)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool First();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2025)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool Next();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2026)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool Prev();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2027)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool Last();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2028)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool ReadN([global::System.Runtime.InteropServices.InAttribute()] int N);
         
         /// <summary>
@@ -257,27 +257,27 @@ namespace WGestCom
         /// ReadUD each position the table by one of them.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(2029)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int GetNFromUD([global::System.Runtime.InteropServices.InAttribute()] int UD);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2030)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int GetUDFromN([global::System.Runtime.InteropServices.InAttribute()] int N);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2031)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool ReadUD([global::System.Runtime.InteropServices.InAttribute()] int UD);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2032)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool Read([global::System.Runtime.InteropServices.InAttribute()] global::sggComLib.eReadMode Mode, [global::System.Runtime.InteropServices.InAttribute()] int Index);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2033)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool Exists([global::System.Runtime.InteropServices.InAttribute()] int Index);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2034)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         string IndexName([global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] int NameType);
         
@@ -285,19 +285,19 @@ namespace WGestCom
         /// Write returns an int status that callers should check; Update and Delete return nothing.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(2035)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int Write();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2036)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Update();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2037)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Delete();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2038)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void MakeEmpty();
         
         /// <summary>
@@ -305,7 +305,7 @@ namespace WGestCom
         /// release once it has inspected the result.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(2039)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int VerifyRecord([global::System.Runtime.InteropServices.InAttribute()] bool ShowErrors, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] out global::sggComLib.Verif ppVerif);
         
         /// <summary>
@@ -313,11 +313,11 @@ namespace WGestCom
         /// Delete calls so that they are grouped together.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(2050)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void StartTransaction();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2051)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void EndTransaction();
         
         /// <summary>
@@ -325,16 +325,16 @@ namespace WGestCom
         /// table the caller supplies, copying field data out to it or in from it.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(2052)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         global::sggComLib.Table InitLocTable([global::System.Runtime.InteropServices.InAttribute()] int FieldId);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2003)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetLocTable([global::System.Runtime.InteropServices.InAttribute()] int FieldId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::sggComLib.Table pTable);
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2007)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetLocTable([global::System.Runtime.InteropServices.InAttribute()] int FieldId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::sggComLib.Table ppTable);
         
         /// <summary>
@@ -346,10 +346,10 @@ namespace WGestCom
         int fldOrdre
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(59)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [global::System.Runtime.InteropServices.DispIdAttribute(59)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -358,11 +358,11 @@ namespace WGestCom
         string fldCodImo
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(60)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [global::System.Runtime.InteropServices.DispIdAttribute(60)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: global::System.Runtime.InteropServices.In()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -375,10 +375,10 @@ namespace WGestCom
         System.DateTime fldDatVir
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(61)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [global::System.Runtime.InteropServices.DispIdAttribute(61)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -387,11 +387,11 @@ namespace WGestCom
         string fldCptOri
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(62)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [global::System.Runtime.InteropServices.DispIdAttribute(62)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: global::System.Runtime.InteropServices.In()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -401,11 +401,11 @@ namespace WGestCom
         string fldCptDest
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(63)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [global::System.Runtime.InteropServices.DispIdAttribute(63)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: global::System.Runtime.InteropServices.In()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -419,10 +419,10 @@ namespace WGestCom
         double fldValAmort
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(64)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [global::System.Runtime.InteropServices.DispIdAttribute(64)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -443,7 +443,7 @@ namespace WGestCom
         int fldOrdre
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(1)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -451,7 +451,7 @@ namespace WGestCom
         string fldCodImo
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(2)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -460,7 +460,7 @@ namespace WGestCom
         System.DateTime fldDatVir
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(3)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -468,7 +468,7 @@ namespace WGestCom
         string fldCptOri
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(4)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -477,7 +477,7 @@ namespace WGestCom
         string fldCptDest
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(5)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -486,7 +486,7 @@ namespace WGestCom
         double fldValAmort
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(6)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
     }
@@ -505,13 +505,13 @@ namespace WGestCom
         global::sggComLib.Table Params
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(1000)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2000)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Run();
     }
     
@@ -525,13 +525,13 @@ namespace WGestCom
         global::sggComLib.Table Params
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(1000)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2000)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Run();
     }
     
@@ -545,13 +545,13 @@ namespace WGestCom
         global::sggComLib.Table Params
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(1000)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2000)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Run();
     }
     
@@ -571,13 +571,13 @@ namespace WGestCom
         global::sggComLib.Table Params
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(1000)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2000)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Run();
         
         /// <summary>
@@ -590,10 +590,10 @@ namespace WGestCom
         int fldOrdre
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(0)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [global::System.Runtime.InteropServices.DispIdAttribute(0)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -602,10 +602,10 @@ namespace WGestCom
         int fldMode
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(2)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [global::System.Runtime.InteropServices.DispIdAttribute(2)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -614,10 +614,10 @@ namespace WGestCom
         int fldUD
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(3)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [global::System.Runtime.InteropServices.DispIdAttribute(3)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -637,13 +637,13 @@ namespace WGestCom
         global::sggComLib.Table Params
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(1000)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2000)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Run();
     }
     
@@ -657,13 +657,13 @@ namespace WGestCom
         global::sggComLib.Table Params
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(1000)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2000)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Run();
     }
     
@@ -677,13 +677,13 @@ namespace WGestCom
         global::sggComLib.Table Params
         {
             [global::System.Runtime.InteropServices.DispIdAttribute(1000)]
-            [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(2000)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Run();
     }
 }

@@ -111,7 +111,7 @@ namespace WGestCom
     /// The interface shares the coclass GUID, so "new WGestComApp()" in C# creates WGestComAppClass
     /// through the CoClass attribute. Its events come through IAppEvent_Event.
     /// </summary>
-    [Guid("10017AE8-0000-847E-AEB4-0000E80C11B9"), CoClass(typeof(WGestComAppClass))]
+    [ComImport, Guid("10017AE8-0000-847E-AEB4-0000E80C11B9"), CoClass(typeof(WGestComAppClass))]
     public interface WGestComApp : sggComLib.IApplication, IAppEvent_Event
     {
     }
@@ -190,5 +190,20 @@ namespace WGestCom
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x7ce)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern sggComLib.Table EnumSocietes([In] bool bNet);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Notify(IAppEvent_NotifyEventHandler h);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Notify(IAppEvent_NotifyEventHandler h);
+    }
+
+    /// <summary>
+    /// Event interface of the application coclass. The runtime creates IAppEvent_EventProvider for
+    /// it on the first add_Notify, and the provider advises the server's IAppEvent connection point.
+    /// </summary>
+    [ComEventInterface(typeof(sggComLib.IAppEvent), typeof(IAppEvent_EventProvider)), ComVisible(false)]
+    public interface IAppEvent_Event
+    {
+        void add_Notify(IAppEvent_NotifyEventHandler h);
+        void remove_Notify(IAppEvent_NotifyEventHandler h);
     }
 }

@@ -576,4 +576,16 @@ namespace WGestCom
 		kWgcTixPieceLCliIxArtPieceLine=3,
 		kWgcTixPieceLCliDeleted4=4,
 	}
+	public enum eCtaJrnType
+	{
+	}
+	public enum eCtaJrnFilter
+	{
+	}
+	public enum eCtaAnaFiltre
+	{
+	}
+	public enum eWgcOptionsReg
+	{
+	}
 }

@@ -10,7 +10,7 @@ namespace WGestCom
     [Guid("31017AE8-1681-7B03-AEB4-0000E80C11B9")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
-    public interface WgcTaskPieceFouListAct : obmerelComLib.ITask
+    public interface WgcTaskPieceFouListAct : sggComLib.ITask
     {
         
         /// <summary>
@@ -18,7 +18,7 @@ namespace WGestCom
         /// can reach it without knowing the concrete type.
         /// </summary>
         [DispId(1000)]
-        obmerelComLib.Table Params
+        sggComLib.Table Params
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]

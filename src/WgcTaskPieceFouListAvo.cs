@@ -9,7 +9,7 @@ namespace WGestCom
     [Guid("31017AE8-0881-7B03-AEB4-0000E80C11B9")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
-    public interface WgcTaskPieceFouListAvo : obmerelComLib.ITask
+    public interface WgcTaskPieceFouListAvo : sggComLib.ITask
     {
         
         /// <summary>
@@ -17,7 +17,7 @@ namespace WGestCom
         /// not get a copy.
         /// </summary>
         [DispId(1000)]
-        obmerelComLib.Table Params
+        sggComLib.Table Params
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]

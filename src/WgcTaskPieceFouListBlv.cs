@@ -9,14 +9,14 @@ namespace WGestCom
     [Guid("31017AE8-0681-7B03-AEB4-0000E80C11B9")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
-    public interface WgcTaskPieceFouListBlv : obmerelComLib.ITask
+    public interface WgcTaskPieceFouListBlv : sggComLib.ITask
     {
         
         /// <summary>
         /// Params is read-only here; callers change the returned table rather than replace it.
         /// </summary>
         [DispId(1000)]
-        obmerelComLib.Table Params
+        sggComLib.Table Params
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]

@@ -9,14 +9,14 @@ namespace WGestCom
     [Guid("31017AE8-0481-7B03-AEB4-0000E80C11B9")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
-    public interface WgcTaskPieceFouListCde : obmerelComLib.ITask
+    public interface WgcTaskPieceFouListCde : sggComLib.ITask
     {
         
         /// <summary>
         /// Dispatch id 1000 is common to all tasks; a change would break late binding.
         /// </summary>
         [DispId(1000)]
-        obmerelComLib.Table Params
+        sggComLib.Table Params
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]

@@ -9,14 +9,14 @@ namespace WGestCom
     [Guid("31017AE8-1601-7B03-AEB4-0000E80C11B9")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
-    public interface WgcTaskPieceFouListLines : obmerelComLib.ITask
+    public interface WgcTaskPieceFouListLines : sggComLib.ITask
     {
         
         /// <summary>
         /// Dispatch id 1000, as on every other task.
         /// </summary>
         [DispId(1000)]
-        obmerelComLib.Table Params
+        sggComLib.Table Params
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]

@@ -10,14 +10,14 @@ namespace WGestCom
     [Guid("31017AE8-0C01-7B03-AEB4-0000E80C11B9")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
-    public interface WgcTaskPieceFouOpen : obmerelComLib.ITask
+    public interface WgcTaskPieceFouOpen : sggComLib.ITask
     {
         
         /// <summary>
         /// Params is at the common id 1000.
         /// </summary>
         [DispId(1000)]
-        obmerelComLib.Table Params
+        sggComLib.Table Params
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]

@@ -9,14 +9,14 @@ namespace WGestCom
     [Guid("31017AE8-1401-7B03-AEB4-0000E80C11B9")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
-    public interface WgcTaskPieceFouOpenArt : obmerelComLib.ITask
+    public interface WgcTaskPieceFouOpenArt : sggComLib.ITask
     {
         
         /// <summary>
         /// Params is at the common id 1000.
         /// </summary>
         [DispId(1000)]
-        obmerelComLib.Table Params
+        sggComLib.Table Params
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]

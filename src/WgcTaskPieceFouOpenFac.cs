@@ -9,11 +9,11 @@ namespace WGestCom
     [Guid("31017AE8-0181-7B03-AEB4-0000E80C11B9")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
-    public interface WgcTaskPieceFouOpenFac : obmerelComLib.ITask
+    public interface WgcTaskPieceFouOpenFac : sggComLib.ITask
     {
         
         [DispId(1000)]
-        obmerelComLib.Table Params
+        sggComLib.Table Params
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using sggComLib;
 namespace WGestCom
