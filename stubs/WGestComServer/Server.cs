@@ -1,0 +1,103 @@
+// Stand-in for the WGestCom COM server, in memory: the application object, the companies opened
+// and their tables. It does none of the server's business work.
+namespace WGestComServer
+{
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
+    using System.Reflection;
+    using System.Runtime.InteropServices;
+    using WGestCom;
+
+    public sealed class Server
+    {
+        public const string Name = "WGestCom stand-in server";
+
+        /// <summary>What the client set through set_DebugLevel, set_UIEnabled and set_HWNDParent.</summary>
+        public readonly IDictionary<string, object> Settings = new Dictionary<string, object>();
+
+        internal readonly List<Company> Companies = new List<Company>();
+        internal Company Current;
+
+        /// <summary>The object a client gets from new WGestComApp().</summary>
+        public WGestComApp Application { get; }
+
+        public Server()
+        {
+            Application = (WGestComApp)new App(this).Proxy();
+        }
+    }
+
+    sealed class Company
+    {
+        public string Name, File;
+        public readonly object Document = new Plain(typeof(sggComLib.Document)).Proxy();
+        public readonly Dictionary<int, Store> Tables = new Dictionary<int, Store>();
+
+        public Store Table(int id) => Tables.TryGetValue(id, out var s) ? s : Tables[id] = new Store();
+    }
+
+    sealed class App : Served
+    {
+        static readonly Assembly Interop = typeof(WGestComApp).Assembly;
+        readonly Server server;
+
+        public App(Server server) { this.server = server; }
+
+        public override bool Serves(Type t) => t.IsAssignableFrom(typeof(WGestComApp));
+
+        public override object Call(MethodInfo m, object[] a)
+        {
+            switch (m.Name)
+            {
+                case "get_Name": return Server.Name;
+                case "set_DebugLevel":
+                case "set_UIEnabled":
+                case "set_HWNDParent": server.Settings[m.Name.Substring(4)] = a[0]; return null;
+                case "OpenSoc": return Open(c => c.Name == (string)a[0], (string)a[0], (string)a[1]);
+                case "OpenFile": return Open(c => c.File == (string)a[0], Path.GetFileNameWithoutExtension((string)a[0]), (string)a[0]);
+                case "OpenTable":
+                    string table = IdName<eTableIds>(a[0]).Replace("TableId", "Table");
+                    return new Table((int)a[0], table, Interface(table, typeof(sggComLib.ITable)), CurrentCompany().Table((int)a[0])).Proxy();
+                case "OpenWorkspace": IdName<eWsIds>(a[0]); return new Plain(typeof(sggComLib.Workspace)).Proxy();
+                case "CreateSelection": return new Plain(typeof(sggComLib.Selection)).Proxy();
+                case "CreateVerif": return new Plain(typeof(sggComLib.Verif)).Proxy();
+                case "EnumSocietes": return Societes();
+                default: throw NotServed(m);
+            }
+        }
+
+        object Open(Func<Company, bool> which, string name, string file)
+        {
+            server.Current = server.Companies.FirstOrDefault(which);
+            if (server.Current == null)
+                server.Companies.Add(server.Current = new Company { Name = name, File = file });
+            return server.Current.Document;
+        }
+
+        Company CurrentCompany() => server.Current ?? throw new COMException("No company is open", E_FAIL);
+
+        /// <summary>The id's name in its enum without the leading k; an id not in it fails as on the server.</summary>
+        static string IdName<T>(object id) =>
+            Enum.GetName(typeof(T), id)?.Substring(1) ?? throw new COMException(id + " is not in " + typeof(T).Name, E_INVALIDARG);
+
+        /// <summary>The interop's interface of this name that derives from root, or null.</summary>
+        internal static Type Interface(string name, Type root)
+        {
+            var t = Interop.GetType("WGestCom." + name);
+            return t != null && t.IsInterface && root.IsAssignableFrom(t) ? t : null;
+        }
+
+        /// <summary>The companies opened so far, as records of CamTableSoc.</summary>
+        object Societes()
+        {
+            var store = new Store();
+            int name = Table.Field(typeof(CamTableSoc), nameof(CamTableSoc.fldName));
+            int file = Table.Field(typeof(CamTableSoc), nameof(CamTableSoc.fldFile));
+            foreach (var c in server.Companies)
+                store.Add(new Dictionary<int, object> { [name] = c.Name, [file] = c.File });
+            return new Table((int)eTableIds.kCamTableIdSoc, nameof(CamTableSoc), typeof(CamTableSoc), store).Proxy();
+        }
+    }
+}

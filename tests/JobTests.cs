@@ -1,0 +1,54 @@
+namespace WGestCom.Tests
+{
+    using System.Collections.Generic;
+    using System.Runtime.InteropServices;
+    using WGestComServer;
+    using Xunit;
+
+    // Each job of the library, run through its interfaces on the stand-in server.
+    public class JobTests
+    {
+        [Fact]
+        public void OpensCompaniesAndListsThem()
+        {
+            WGestComApp app = new Server().Application;
+            app.OpenSoc("Alpha", "alpha.dba", "user", "", 0);
+            app.OpenFile("/data/Beta.wgc", "user", "", 0);
+            var listed = new List<string>();
+            foreach (CamTableSocRecord soc in (CamTableSoc)app.EnumSocietes(false))
+                listed.Add(soc.fldName + " " + soc.fldFile);
+            Assert.Equal(new[] { "Alpha alpha.dba", "Beta /data/Beta.wgc" }, listed);
+        }
+
+        [Fact]
+        public void KeepsRecordsThroughTheTypedTable()
+        {
+            WGestComApp app = new Server().Application;
+            app.OpenSoc("Alpha", "", "", "", 0);
+            var table = (WgcTableGamme)app.OpenTable((int)eTableIds.kWgcTableIdGamme);
+            table.fldCodGam = "G1";
+            int first = table.Write();
+            table.Clear();
+            table.fldCodGam = "G2";
+            table.fldDesGam = "Two";
+            table.Write();
+
+            var codes = new List<object>();
+            for (bool ok = table.First(); ok; ok = table.Next())
+                codes.Add(table.GetVal((int)eWgcTableGammeFieldIds.kWgcFidGammeCodGam));
+            Assert.Equal(new[] { "G1", "G2" }, codes);
+
+            Assert.True(table.ReadUD(first));
+            table.SetVal((int)eWgcTableGammeFieldIds.kWgcFidGammeDesGam, "One");
+            table.Update();
+            Assert.True(table.Last());
+            table.Delete();
+            var rows = new List<string>();
+            foreach (WgcTableGammeRecord r in table)
+                rows.Add(r.fldCodGam + " " + r.fldDesGam);
+            Assert.Equal(new[] { "G1 One" }, rows);
+
+            Assert.Throws<COMException>(() => app.OpenTable(12345));
+        }
+    }
+}
