@@ -44,6 +44,35 @@ namespace Example
             foreach (WgcTableGammeRecord r in gammes)
                 Console.WriteLine("  " + r.fldCodGam + " " + r.fldDesGam);
 
+            var task = (CtaTaskCompteOpen)app.CreateTask(1);
+            task.fldMode = 1;
+            task.Params.SetVal(2, "411000");
+            task.Run();
+            foreach (var run in server.Runs)
+            {
+                Console.WriteLine("The server ran " + run.Task.Name + " with:");
+                foreach (var p in run.Params)
+                    Console.WriteLine("  DispId " + p.Key + " = " + p.Value);
+            }
+
+            var verif = app.CreateVerif();
+            var journal = (CtaEngJournal)app.CreateEngine((int)eEngineIds.kCtaEngIdJournal);
+            foreach (var (code, title) in new[] { ("VT", "Sales"), ("HA", "Purchases") })
+            {
+                journal.Create();
+                journal.Code = code;
+                journal.Intitule = title;
+                Console.WriteLine("Saved journal " + code + ": " + journal.Save(verif));
+            }
+            var journals = journal.GetTable(default(eCtaJrnFilter));
+            for (bool ok = journals.First(); ok; ok = journals.Next())
+                Console.WriteLine("  in GetTable: " + journals.GetVal(0) + " " + journals.GetVal(1));
+            Console.WriteLine("Journal VT exists: " + journal.Exist("VT"));
+            journal.Load("VT");
+            Console.WriteLine("Loaded VT: " + journal.Intitule);
+            journal.Del(verif);
+            Console.WriteLine("Deleted VT; it exists: " + journal.Exist("VT") + ", HA exists: " + journal.Exist("HA"));
+
             try
             {
                 app.OpenTable(12345);

@@ -50,5 +50,39 @@ namespace WGestCom.Tests
 
             Assert.Throws<COMException>(() => app.OpenTable(12345));
         }
+
+        [Fact]
+        public void RunsATaskWithItsParameters()
+        {
+            var server = new Server();
+            var task = (CtaTaskCompteOpen)server.Application.CreateTask(1);
+            task.fldMode = 3;
+            task.Params.SetVal(2, "411000");
+            Assert.Equal(3, task.Params.GetVal(0));
+            Assert.Equal("411000", task.fldCode);
+            task.Run();
+            var run = Assert.Single(server.Runs);
+            Assert.Equal(typeof(CtaTaskCompteOpen), run.Task);
+            Assert.Equal(new Dictionary<int, object> { [0] = 3, [2] = "411000" }, run.Params);
+        }
+
+        [Fact]
+        public void SavesLoadsAndDeletesAnEngine()
+        {
+            WGestComApp app = new Server().Application;
+            app.OpenSoc("Alpha", "", "", "", 0);
+            var verif = app.CreateVerif();
+            var journal = (CtaEngJournal)app.CreateEngine((int)eEngineIds.kCtaEngIdJournal);
+            journal.Create();
+            journal.Code = "VT";
+            journal.Intitule = "Sales";
+            Assert.True(journal.Save(verif));
+            journal.Create();
+            Assert.True(journal.Exist("VT"));
+            Assert.True(journal.Load("VT"));
+            Assert.Equal("Sales", journal.Intitule);
+            journal.Del(verif);
+            Assert.False(journal.Exist("VT"));
+        }
     }
 }

@@ -55,7 +55,9 @@ namespace WGestComServer
         /// <summary>Converts a stored value to the type the client's member returns, as a VARIANT would.</summary>
         internal static object As(object v, Type type)
         {
-            if (type == typeof(void) || type.IsInstanceOfType(v))
+            if (type == typeof(void))
+                return null;
+            if (type.IsInstanceOfType(v))
                 return v;
             if (v == null)
                 return type.IsValueType ? Activator.CreateInstance(type) : null;

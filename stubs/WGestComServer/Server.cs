@@ -17,6 +17,9 @@ namespace WGestComServer
         /// <summary>What the client set through set_DebugLevel, set_UIEnabled and set_HWNDParent.</summary>
         public readonly IDictionary<string, object> Settings = new Dictionary<string, object>();
 
+        /// <summary>Each task run, in order.</summary>
+        public readonly List<TaskRun> Runs = new List<TaskRun>();
+
         internal readonly List<Company> Companies = new List<Company>();
         internal Company Current;
 
@@ -33,9 +36,16 @@ namespace WGestComServer
     {
         public string Name, File;
         public readonly object Document = new Plain(typeof(sggComLib.Document)).Proxy();
-        public readonly Dictionary<int, Store> Tables = new Dictionary<int, Store>();
+        readonly Dictionary<int, Store> tables = new Dictionary<int, Store>();
+        readonly Dictionary<int, SortedDictionary<string, Dictionary<int, object>>> engines =
+            new Dictionary<int, SortedDictionary<string, Dictionary<int, object>>>();
 
-        public Store Table(int id) => Tables.TryGetValue(id, out var s) ? s : Tables[id] = new Store();
+        public Store Table(int id) => Get(tables, id);
+
+        /// <summary>The engines of one id saved in this company, by key.</summary>
+        public SortedDictionary<string, Dictionary<int, object>> Engines(int id) => Get(engines, id);
+
+        static T Get<T>(Dictionary<int, T> d, int id) where T : new() => d.TryGetValue(id, out var v) ? v : d[id] = new T();
     }
 
     sealed class App : Served
@@ -60,6 +70,10 @@ namespace WGestComServer
                 case "OpenTable":
                     string table = IdName<eTableIds>(a[0]).Replace("TableId", "Table");
                     return new Table((int)a[0], table, Interface(table, typeof(sggComLib.ITable)), CurrentCompany().Table((int)a[0])).Proxy();
+                case "CreateEngine":
+                    string engine = IdName<eEngineIds>(a[0]).Replace("EngId", "Eng");
+                    return new Engine((int)a[0], Interface(engine, typeof(sggComLib.IEngine)), CurrentCompany().Engines((int)a[0])).Proxy();
+                case "CreateTask": return new Task(server, (int)a[0]).Proxy();
                 case "OpenWorkspace": IdName<eWsIds>(a[0]); return new Plain(typeof(sggComLib.Workspace)).Proxy();
                 case "CreateSelection": return new Plain(typeof(sggComLib.Selection)).Proxy();
                 case "CreateVerif": return new Plain(typeof(sggComLib.Verif)).Proxy();

@@ -5,7 +5,15 @@ namespace sggComLib
 {
     using System.Runtime.InteropServices;
 
-    public interface ITable { }
+    /// <summary>The members a client calls on a plain Table, such as a task's Params or an engine's
+    /// GetTable; each table interface of the interop declares them again in its own slots.</summary>
+    public interface ITable
+    {
+        object GetVal(int FieldId);
+        void SetVal(int FieldId, object Value);
+        bool First();
+        bool Next();
+    }
     public interface Table : ITable { }
     public interface IEngine { }
     public interface Engine : IEngine { }
