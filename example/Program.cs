@@ -11,7 +11,12 @@ namespace Example
     {
         static void Main()
         {
-            var server = new Server();
+            using (var server = new Server())
+                Run(server);
+        }
+
+        static void Run(Server server)
+        {
             WGestComApp app = server.Application;
             Console.WriteLine("Started " + app.get_Name(0));
 
@@ -72,6 +77,13 @@ namespace Example
             Console.WriteLine("Loaded VT: " + journal.Intitule);
             journal.Del(verif);
             Console.WriteLine("Deleted VT; it exists: " + journal.Exist("VT") + ", HA exists: " + journal.Exist("HA"));
+
+            IAppEvent_NotifyEventHandler handler = (client, selector, args) => "seen " + selector + "(" + args + ") for " + client;
+            app.add_Notify(handler);
+            foreach (var answer in server.Notify("Example", "DocChanged", "Demo"))
+                Console.WriteLine("Notify answered: " + answer);
+            app.remove_Notify(handler);
+            Console.WriteLine("Handler removed; sinks answering now: " + server.Notify("Example", "DocChanged", "Demo").Length);
 
             try
             {

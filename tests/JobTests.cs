@@ -84,5 +84,25 @@ namespace WGestCom.Tests
             journal.Del(verif);
             Assert.False(journal.Exist("VT"));
         }
+
+        [Fact]
+        public void CarriesNotifyToEachHandler()
+        {
+            using (var server = new Server())
+            {
+                WGestComApp app = server.Application;
+                IAppEvent_NotifyEventHandler one = (client, selector, args) => "one " + client + " " + selector + " " + args;
+                IAppEvent_NotifyEventHandler two = (client, selector, args) => "two";
+                app.add_Notify(one);
+                app.add_Notify(two);
+                Assert.Equal(new[] { "one C Sel A", "two" }, server.Notify("C", "Sel", "A"));
+                app.remove_Notify(one);
+                Assert.Equal(new[] { "two" }, server.Notify("C", "Sel", "A"));
+                app.remove_Notify(two);
+                Assert.Empty(server.Notify("C", "Sel", "A"));
+                app.add_Notify(one);
+                Assert.Equal(new[] { "one C Sel A" }, server.Notify("C", "Sel", "A"));
+            }
+        }
     }
 }

@@ -10,7 +10,7 @@ namespace WGestComServer
     using System.Runtime.InteropServices;
     using WGestCom;
 
-    public sealed class Server
+    public sealed class Server : IDisposable
     {
         public const string Name = "WGestCom stand-in server";
 
@@ -22,6 +22,8 @@ namespace WGestComServer
 
         internal readonly List<Company> Companies = new List<Company>();
         internal Company Current;
+        internal readonly ConnectionPoints Points = new ConnectionPoints();
+        internal IAppEvent_Event Events;
 
         /// <summary>The object a client gets from new WGestComApp().</summary>
         public WGestComApp Application { get; }
@@ -30,6 +32,13 @@ namespace WGestComServer
         {
             Application = (WGestComApp)new App(this).Proxy();
         }
+
+        /// <summary>The server notifying its clients: Notify on every sink advised, and their answers.</summary>
+        public string[] Notify(string clientName, string selector, string args) =>
+            Points.Sinks.Values.Select(s => ((sggComLib.IAppEvent)s).Notify(clientName, selector, args)).ToArray();
+
+        /// <summary>Disposes the event provider, as the runtime does when it releases the COM object.</summary>
+        public void Dispose() => (Events as IDisposable)?.Dispose();
     }
 
     sealed class Company
@@ -73,6 +82,14 @@ namespace WGestComServer
                 case "CreateEngine":
                     string engine = IdName<eEngineIds>(a[0]).Replace("EngId", "Eng");
                     return new Engine((int)a[0], Interface(engine, typeof(sggComLib.IEngine)), CurrentCompany().Engines((int)a[0])).Proxy();
+                case "add_Notify":
+                case "remove_Notify":
+                    // The runtime's part: the provider named by the event interface, created on the
+                    // first call with the server's connection point container, takes every call.
+                    if (server.Events == null)
+                        server.Events = (IAppEvent_Event)Activator.CreateInstance(
+                            typeof(IAppEvent_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider, server.Points);
+                    return m.Invoke(server.Events, a);
                 case "CreateTask": return new Task(server, (int)a[0]).Proxy();
                 case "OpenWorkspace": IdName<eWsIds>(a[0]); return new Plain(typeof(sggComLib.Workspace)).Proxy();
                 case "CreateSelection": return new Plain(typeof(sggComLib.Selection)).Proxy();
