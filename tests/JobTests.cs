@@ -104,5 +104,19 @@ namespace WGestCom.Tests
                 Assert.Equal(new[] { "one C Sel A" }, server.Notify("C", "Sel", "A"));
             }
         }
+
+        [Fact]
+        public void IgnoresUnknownHandlersAndReleasesSinksOnDispose()
+        {
+            var server = new Server();
+            WGestComApp app = server.Application;
+            IAppEvent_NotifyEventHandler one = (client, selector, args) => "one", other = (client, selector, args) => "other";
+            app.remove_Notify(one);
+            app.add_Notify(one);
+            app.remove_Notify(other);
+            Assert.Equal(new[] { "one" }, server.Notify("C", "Sel", "A"));
+            server.Dispose();
+            Assert.Empty(server.Notify("C", "Sel", "A"));
+        }
     }
 }

@@ -1,5 +1,5 @@
-// Stand-in for the WGestCom COM server, in memory: the application object, the companies opened
-// and their tables. It does none of the server's business work.
+// Stand-in for the WGestCom COM server, in memory: the application object, the companies opened,
+// and the runtime's part in its events. It does none of the server's business work.
 namespace WGestComServer
 {
     using System;
