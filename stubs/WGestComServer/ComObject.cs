@@ -52,6 +52,14 @@ namespace WGestComServer
             return v;
         }
 
+        /// <summary>Replaces the values in into by a copy of those in from.</summary>
+        internal static void Load(IDictionary<int, object> into, IDictionary<int, object> from)
+        {
+            into.Clear();
+            foreach (var f in from)
+                into[f.Key] = f.Value;
+        }
+
         /// <summary>Converts a stored value to the type the client's member returns, as a VARIANT would.</summary>
         internal static object As(object v, Type type)
         {

@@ -45,9 +45,7 @@ namespace WGestComServer
                 case "Load":
                     if (!saved.TryGetValue((string)a[0], out var v))
                         return false;
-                    values.Clear();
-                    foreach (var f in v)
-                        values[f.Key] = f.Value;
+                    Load(values, v);
                     return true;
                 case "Exist": return saved.ContainsKey((string)a[0]);
                 case "Del": return saved.Remove(Key());
@@ -60,6 +58,6 @@ namespace WGestComServer
             return PropertyOf(m) != null ? Property(m, a, values, 0) : throw NotServed(m);
         }
 
-        string Key() => values.TryGetValue(key ?? -1, out var k) ? (string)k ?? "" : "";
+        string Key() => key.HasValue && values.TryGetValue(key.Value, out var k) ? (string)k ?? "" : "";
     }
 }

@@ -102,9 +102,7 @@ namespace WGestComServer
             if (i < 0 || i >= store.Records.Count)
                 return false;
             cur = i;
-            buffer.Clear();
-            foreach (var f in store.Records[i].Fields)
-                buffer[f.Key] = f.Value;
+            Load(buffer, store.Records[i].Fields);
             return true;
         }
     }
