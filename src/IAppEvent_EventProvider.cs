@@ -103,7 +103,13 @@ namespace WGestCom
 						do
 						{
 							IAppEvent_SinkHelper helper = (IAppEvent_SinkHelper)m_aEventSinkHelpers[i];
-							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							try
+							{
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							}
+							catch (Exception)
+							{
+							}
 							++i;
 						}
 						while (i < size);
