@@ -117,6 +117,11 @@ namespace WGestCom.Tests
             Assert.Equal(new[] { "one" }, server.Notify("C", "Sel", "A"));
             server.Dispose();
             Assert.Empty(server.Notify("C", "Sel", "A"));
+
+            var exited = new Server();
+            exited.Application.add_Notify(one);
+            exited.Exit();
+            exited.Dispose();
         }
     }
 }

@@ -17,10 +17,14 @@ namespace WGestComServer
     sealed class ConnectionPoints : IConnectionPointContainer, IConnectionPoint
     {
         const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
+        const int RPC_E_DISCONNECTED = unchecked((int)0x80010108);
 
         /// <summary>The sinks advised, by cookie.</summary>
         public readonly Dictionary<int, object> Sinks = new Dictionary<int, object>();
         int lastCookie;
+
+        /// <summary>Set when the server has exited: the point then answers as a disconnected object.</summary>
+        public bool Exited;
 
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
         {
@@ -31,9 +35,23 @@ namespace WGestComServer
             Marshal.Release(unknown);
         }
 
-        public void Advise(object pUnkSink, out int pdwCookie) => Sinks[pdwCookie = ++lastCookie] = pUnkSink;
+        public void Advise(object pUnkSink, out int pdwCookie)
+        {
+            Alive();
+            Sinks[pdwCookie = ++lastCookie] = pUnkSink;
+        }
 
-        public void Unadvise(int dwCookie) => Sinks.Remove(dwCookie);
+        public void Unadvise(int dwCookie)
+        {
+            Alive();
+            Sinks.Remove(dwCookie);
+        }
+
+        void Alive()
+        {
+            if (Exited)
+                throw new COMException("The server has exited", RPC_E_DISCONNECTED);
+        }
 
         public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) => throw NotServed();
         public void GetConnectionInterface(out Guid pIID) => throw NotServed();

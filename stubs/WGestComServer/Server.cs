@@ -37,6 +37,9 @@ namespace WGestComServer
         public string[] Notify(string clientName, string selector, string args) =>
             Points.Sinks.Values.Select(s => ((sggComLib.IAppEvent)s).Notify(clientName, selector, args)).ToArray();
 
+        /// <summary>The server process ending while its clients still hold its objects.</summary>
+        public void Exit() => Points.Exited = true;
+
         /// <summary>Disposes the event provider, as the runtime does when it releases the COM object.</summary>
         public void Dispose() => (Events as IDisposable)?.Dispose();
     }
