@@ -10,7 +10,7 @@ namespace WGestCom {
     /// any caller bound early will then call the wrong entry.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("36017AE8-0001-86A1-AEB4-0000E80C11B9")]
     public interface AgnTableMainRecord {
         
@@ -336,7 +336,7 @@ namespace WGestCom {
     /// them first and in this order, or the vtable will no longer line up with the server.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0681-86A1-AEB4-0000E80C11B9")]
     public interface AgnTaskMainAgnPurge : sggComLib.ITask {
         
@@ -399,7 +399,7 @@ namespace WGestCom {
     /// through the Params table.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0501-86A1-AEB4-0000E80C11B9")]
     public interface AgnTaskMainAutoFill : sggComLib.ITask {
         
@@ -420,7 +420,7 @@ namespace WGestCom {
     /// This task exposes only Params and Run, so all of its configuration travels through Params.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0381-86A1-AEB4-0000E80C11B9")]
     public interface AgnTaskMainCreateUi : sggComLib.ITask {
         
@@ -442,7 +442,7 @@ namespace WGestCom {
     /// meant to affect that call.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0301-86A1-AEB4-0000E80C11B9")]
     public interface AgnTaskMainDelete : sggComLib.ITask {
         
@@ -493,7 +493,7 @@ namespace WGestCom {
     /// The action to perform is chosen through fldAction. Assign it before calling Run.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0581-86A1-AEB4-0000E80C11B9")]
     public interface AgnTaskMainDoAction : sggComLib.ITask {
         
@@ -529,7 +529,7 @@ namespace WGestCom {
     /// Duplication is configured only through Params, because no extra fields are declared here.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0401-86A1-AEB4-0000E80C11B9")]
     public interface AgnTaskMainDuplic : sggComLib.ITask {
         
@@ -551,7 +551,7 @@ namespace WGestCom {
     /// Keep the two aligned only if the server's type library changes both of them.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0281-86A1-AEB4-0000E80C11B9")]
     public interface AgnTaskMainNewEvtUI : sggComLib.ITask {
         
@@ -648,7 +648,7 @@ namespace WGestCom {
     /// fields before Run so that the server sees them during that call.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0201-86A1-AEB4-0000E80C11B9")]
     public interface AgnTaskMainNewRdvUI : sggComLib.ITask {
         

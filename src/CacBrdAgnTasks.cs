@@ -10,7 +10,7 @@ namespace WGestCom
    /// vtable; member order in each interface must therefore match the type library exactly, and
    /// adding or reordering members breaks every call after the change.
    /// </summary>
-   [ComImport, TypeLibType((short)4160), Guid("31017AE8-0280-CB21-AEB4-0000E80C11B9")]
+   [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0280-CB21-AEB4-0000E80C11B9")]
    public interface CacTaskClientDisconnect : sggComLib.ITask
    {
       /// <summary>
@@ -34,7 +34,7 @@ namespace WGestCom
    /// component, so copying a declaration without changing the GUID makes it bind to the wrong
    /// task.
    /// </summary>
-   [ComImport, TypeLibType((short)4160), Guid("31017AE8-0100-CB21-AEB4-0000E80C11B9")]
+   [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0100-CB21-AEB4-0000E80C11B9")]
    public interface CacTaskClientTest : sggComLib.ITask
    {
       [DispId(0x3e8)]
@@ -48,7 +48,7 @@ namespace WGestCom
    /// DefaultMember names Load as the value member, matching DispId 0, so a late-bound call on the
    /// engine object itself invokes Load.
    /// </summary>
-   [ComImport, Guid("14017AE8-034B-C001-AEB4-0000E80C11B9"), TypeLibType((short)4160), DefaultMember("Load")]
+   [ComImport, Guid("14017AE8-034B-C001-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Load")]
    public interface BrdEngBrdEng : sggComLib.IEngine
    {
       /// <summary>
@@ -63,7 +63,7 @@ namespace WGestCom
    /// DefaultMember must name the property that carries DispId 0 in this interface; here that is
    /// fldOpenMode.
    /// </summary>
-   [ComImport, Guid("31017AE8-0081-A5E1-AEB4-0000E80C11B9"), TypeLibType((short)4160), DefaultMember("fldOpenMode")]
+   [ComImport, Guid("31017AE8-0081-A5E1-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("fldOpenMode")]
    public interface BrdTaskEngineOpen : sggComLib.ITask
    {
       [DispId(0x3e8)]
@@ -93,7 +93,7 @@ namespace WGestCom
       long fldRsrcID { [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] set; }
    }
 
-   [ComImport, Guid("31017AE8-0381-A5E1-AEB4-0000E80C11B9"), TypeLibType((short)4160)]
+   [ComImport, Guid("31017AE8-0381-A5E1-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
    public interface BrdTaskEngineOpenMCIA : sggComLib.ITask
    {
       [DispId(0x3e8)]
@@ -103,7 +103,7 @@ namespace WGestCom
       new void Run();
    }
 
-   [ComImport, TypeLibType((short)4160), Guid("31017AE8-0281-A5E1-AEB4-0000E80C11B9")]
+   [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0281-A5E1-AEB4-0000E80C11B9")]
    public interface BrdTaskEngineList : sggComLib.ITask
    {
       [DispId(0x3e8)]
@@ -113,7 +113,7 @@ namespace WGestCom
       new void Run();
    }
 
-   [ComImport, TypeLibType((short)4160), Guid("31017AE8-0101-A5E1-AEB4-0000E80C11B9")]
+   [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0101-A5E1-AEB4-0000E80C11B9")]
    public interface BrdTaskEngineEdit : sggComLib.ITask
    {
       [DispId(0x3e8)]
@@ -133,7 +133,7 @@ namespace WGestCom
    /// In this task fldRwMode is the default member at DispId 0, whereas in BrdTaskEngineEdit the
    /// same name sits at DispId 1; the number, not the name, decides which field is reached.
    /// </summary>
-   [ComImport, TypeLibType((short)4160), Guid("31017AE8-0080-CB21-AEB4-0000E80C11B9"), DefaultMember("fldRwMode")]
+   [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0080-CB21-AEB4-0000E80C11B9"), DefaultMember("fldRwMode")]
    public interface CacTaskClientSettings : sggComLib.ITask
    {
       [DispId(0x3e8)]
@@ -146,7 +146,7 @@ namespace WGestCom
       string fldRwMode { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [DispId(0), MethodImpl(MethodImplOptions.InternalCall)] set; }
    }
 
-   [ComImport, Guid("31017AE8-0200-CB21-AEB4-0000E80C11B9"), TypeLibType((short)4160)]
+   [ComImport, Guid("31017AE8-0200-CB21-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
    public interface CacTaskClientSrvInfo : sggComLib.ITask
    {
       [DispId(0x3e8)]
@@ -156,7 +156,7 @@ namespace WGestCom
       new void Run();
    }
 
-   [ComImport, Guid("31017AE8-0180-CB21-AEB4-0000E80C11B9"), TypeLibType((short)4160)]
+   [ComImport, Guid("31017AE8-0180-CB21-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
    public interface CacTaskClientUserList : sggComLib.ITask
    {
       [DispId(0x3e8)]
@@ -166,7 +166,7 @@ namespace WGestCom
       new void Run();
    }
 
-   [ComImport, TypeLibType((short)4160), Guid("31017AE8-0081-86A1-AEB4-0000E80C11B9"), DefaultMember("fldRwMode")]
+   [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0081-86A1-AEB4-0000E80C11B9"), DefaultMember("fldRwMode")]
    public interface AgnTaskMainOpenMain : sggComLib.ITask
    {
       [DispId(0x3e8)]
@@ -189,7 +189,7 @@ namespace WGestCom
       string fldDirDisp { [return: MarshalAs(UnmanagedType.BStr)] [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] set; }
    }
 
-   [ComImport, Guid("31017AE8-0101-86A1-AEB4-0000E80C11B9"), DefaultMember("fldRwMode"), TypeLibType((short)4160)]
+   [ComImport, Guid("31017AE8-0101-86A1-AEB4-0000E80C11B9"), DefaultMember("fldRwMode"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
    public interface AgnTaskMainOpenAgnItem : sggComLib.ITask
    {
       [DispId(0x3e8)]
@@ -221,7 +221,7 @@ namespace WGestCom
       int fldUnicId { [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, MarshalAs(UnmanagedType.I4)] [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] set; }
    }
 
-   [ComImport, Guid("31017AE8-0601-86A1-AEB4-0000E80C11B9"), DefaultMember("fldRwMode"), TypeLibType((short)4160)]
+   [ComImport, Guid("31017AE8-0601-86A1-AEB4-0000E80C11B9"), DefaultMember("fldRwMode"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
    public interface AgnTaskMainOpenAlr : sggComLib.ITask
    {
       [DispId(0x3e8)]
@@ -243,7 +243,7 @@ namespace WGestCom
       string fldSOpt { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall)] set; }
    }
 
-   [ComImport, Guid("31017AE8-0481-86A1-AEB4-0000E80C11B9"), TypeLibType((short)4160)]
+   [ComImport, Guid("31017AE8-0481-86A1-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
    public interface AgnTaskMainWPerio : sggComLib.ITask
    {
       [DispId(0x3e8)]
@@ -253,7 +253,7 @@ namespace WGestCom
       new void Run();
    }
 
-   [ComImport, TypeLibType((short)4160), Guid("31017AE8-0701-86A1-AEB4-0000E80C11B9")]
+   [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0701-86A1-AEB4-0000E80C11B9")]
    public interface AgnTaskMainSpecos : sggComLib.ITask
    {
       [DispId(0x3e8)]
@@ -263,7 +263,7 @@ namespace WGestCom
       new void Run();
    }
 
-   [ComImport, Guid("31017AE8-0181-86A1-AEB4-0000E80C11B9"), TypeLibType((short)4160)]
+   [ComImport, Guid("31017AE8-0181-86A1-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
    public interface AgnTaskMainNewTaskUI : sggComLib.ITask
    {
       [DispId(0x3e8)]

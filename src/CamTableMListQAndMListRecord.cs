@@ -8,7 +8,7 @@ namespace WGestCom
     /// CamTableMListQ
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("30017AE8-0000-0007-AEB4-0000E80C11B9")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface CamTableMListQ : sggComLib.ITable
     {
@@ -25,7 +25,7 @@ namespace WGestCom
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11" +
             "d50a3a")]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         System.Collections.IEnumerator GetEnumerator();
         
         /// <summary>
@@ -607,7 +607,7 @@ namespace WGestCom
     /// CamTableMListQRecord
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("36017AE8-0000-0007-AEB4-0000E80C11B9")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface CamTableMListQRecord
     {
@@ -720,7 +720,7 @@ namespace WGestCom
     /// CamTableMListRecord
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("36017AE8-0000-0006-AEB4-0000E80C11B9")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface CamTableMListRecord
     {

@@ -13,7 +13,7 @@ namespace WGestCom {
     /// </summary>
     [ComImport()]
     [Guid("30017AE8-0000-0019-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CamTableProtMain : sggComLib.ITable {
         
         /// <summary>
@@ -21,7 +21,7 @@ namespace WGestCom {
         /// IEnumVARIANT into a .NET IEnumerator, which is what lets foreach walk the table.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
         

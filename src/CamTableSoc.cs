@@ -12,7 +12,7 @@ namespace WGestCom
     /// library, or late-bound calls reach the wrong member.
     /// </summary>
     [ComImport]
-    [TypeLibType((System.Int16)(((System.Int16)(TypeLibTypeFlags.FDispatchable) | (System.Int16)(TypeLibTypeFlags.FDual))))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("30017AE8-0000-001D-AEB4-0000E80C11B9")]
     public interface CamTableSoc : sggComLib.ITable
     {

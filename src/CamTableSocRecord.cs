@@ -10,7 +10,7 @@ namespace WGestCom
     /// order as the table's 59 to 70, so keep both lists in step when adding a field.
     /// </summary>
     [ComImport]
-    [TypeLibType((System.Int16)(((System.Int16)(TypeLibTypeFlags.FDispatchable) | (System.Int16)(TypeLibTypeFlags.FDual))))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("36017AE8-0000-001D-AEB4-0000E80C11B9")]
     public interface CamTableSocRecord
     {

@@ -10,14 +10,14 @@ namespace WGestCom
     /// DispId, so each DispId must keep matching the server's type library. Renaming a member is
     /// harmless, but changing or reordering a DispId breaks late-bound calls.
     /// </summary>
-    [ComImport, Guid("30017AE8-0000-0032-AEB4-0000E80C11B9"), TypeLibType(0x1040)]
+    [ComImport, Guid("30017AE8-0000-0032-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CamTableTVir : sggComLib.ITable
     {
         /// <summary>
         /// DispId -4 is the standard COM enumerator slot. The custom marshaler wraps the server's
         /// IEnumVARIANT as an IEnumerator, which is what lets foreach work over this table.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1), DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(0x3e9)]

@@ -5,7 +5,7 @@ namespace WGestCom {
     /// object to this interface fails at run time.
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("30017AE8-0000-0004-AEB4-0000E80C11B9")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface CamTableVerif : global::sggComLib.ITable {
         
@@ -14,7 +14,7 @@ namespace WGestCom {
         /// runtime asks the component for its IEnumVARIANT through this id.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, C" +
             "ustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
@@ -189,8 +189,8 @@ namespace WGestCom {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new void ClearVal(
                     [global::System.Runtime.InteropServices.InAttribute()] int FieldId, 
-                    [global::System.Runtime.InteropServices.InAttribute()] int Ligne = ((int)(0)), 
-                    [global::System.Runtime.InteropServices.InAttribute()] int Col = ((int)(0)));
+                    [global::System.Runtime.InteropServices.InAttribute()] int Ligne = 0, 
+                    [global::System.Runtime.InteropServices.InAttribute()] int Col = 0);
 
         /// <summary>
         /// ClearUD defaults to true at the call site. Callers that do not pass it always send true.
@@ -544,7 +544,7 @@ namespace WGestCom {
     /// editing.
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("36017AE8-0000-0004-AEB4-0000E80C11B9")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface CamTableVerifRecord {
         /// <summary>

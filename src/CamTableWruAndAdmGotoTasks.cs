@@ -8,7 +8,7 @@ namespace WGestCom
     /// members shifts every later slot and calls the wrong native method. The GUID is what
     /// QueryInterface asks for, so it must stay exactly as the type library has it.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType((short)(4160))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("30017AE8-0000-0030-AEB4-0000E80C11B9")]
     public interface CamTableWru : sggComLib.ITable
@@ -21,7 +21,7 @@ namespace WGestCom
         /// lets foreach walk the table.
         /// </summary>
         [System.Runtime.InteropServices.DispId(- 4)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(1))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         System.Collections.IEnumerator GetEnumerator();
         
@@ -427,7 +427,7 @@ namespace WGestCom
     /// table interface but no base interface and no setters. Its DispIds run from 1 to 11 instead
     /// of 59 to 69, so ids must not be copied between the two interfaces.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType((short)(4160))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("36017AE8-0000-0030-AEB4-0000E80C11B9")]
     public interface CamTableWruRecord 
@@ -525,7 +525,7 @@ namespace WGestCom
     /// This task and CamTaskAdmGotoSimple share the same shape and DispIds and differ only in GUID.
     /// The GUID is what selects which task object is bound, so the two must not be swapped.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType((short)(4160))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("31017AE8-0180-0011-AEB4-0000E80C11B9")]
     public interface CamTaskAdmGotoAdvanced : sggComLib.ITask
@@ -554,7 +554,7 @@ namespace WGestCom
     /// The simple variant declares exactly the same members, with the same DispIds, as the advanced
     /// one. Keep the two declarations in step with their own type library entries.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType((short)(4160))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("31017AE8-0100-0011-AEB4-0000E80C11B9")]
     public interface CamTaskAdmGotoSimple : sggComLib.ITask

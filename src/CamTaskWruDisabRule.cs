@@ -8,7 +8,7 @@ namespace WGestCom
     /// The GUID and dispatch IDs bind this declaration to the external component's type library, so
     /// changing any of them breaks late- and early-bound calls alike.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("31017AE8-0380-0018-AEB4-0000E80C11B9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0380-0018-AEB4-0000E80C11B9")]
     public interface CamTaskWruDisabRule : ITask
     {
         /// <summary>

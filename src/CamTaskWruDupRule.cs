@@ -8,7 +8,7 @@ namespace WGestCom
     /// Same layout as the disable-rule task minus fldUp, so dispatch IDs 4 and 5 must stay aligned
     /// with the component.
     /// </summary>
-    [TypeLibType((short) 0x1040), ComImport, Guid("31017AE8-0300-0018-AEB4-0000E80C11B9")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("31017AE8-0300-0018-AEB4-0000E80C11B9")]
     public interface CamTaskWruDupRule : ITask
     {
         [DispId(1000)]

@@ -8,7 +8,7 @@ namespace WGestCom
     /// Creating a rule needs the most settings of any task here; each dispatch ID must match the
     /// type library exactly.
     /// </summary>
-    [TypeLibType((short) 0x1040), Guid("31017AE8-0100-0018-AEB4-0000E80C11B9"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0100-0018-AEB4-0000E80C11B9"), ComImport]
     public interface CamTaskWruNewRule : ITask
     {
         /// <summary>

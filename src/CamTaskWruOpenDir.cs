@@ -9,7 +9,7 @@ namespace WGestCom
     /// DefaultMember names fldRwMode because it carries dispatch ID 0, the default value for
     /// late-bound callers.
     /// </summary>
-    [Guid("31017AE8-0080-0018-AEB4-0000E80C11B9"), DefaultMember("fldRwMode"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("31017AE8-0080-0018-AEB4-0000E80C11B9"), DefaultMember("fldRwMode"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface CamTaskWruOpenDir : ITask
     {
         [DispId(0x3e8)]

@@ -8,7 +8,7 @@ namespace WGestCom
     /// <summary>
     /// Like the open-directory task, fldRwMode is the default member through dispatch ID 0.
     /// </summary>
-    [DefaultMember("fldRwMode"), TypeLibType((short) 0x1040), Guid("31017AE8-0180-0018-AEB4-0000E80C11B9"), ComImport]
+    [DefaultMember("fldRwMode"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0180-0018-AEB4-0000E80C11B9"), ComImport]
     public interface CamTaskWruOpenRule : ITask
     {
         [DispId(0x3e8)]

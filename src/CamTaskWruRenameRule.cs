@@ -8,7 +8,7 @@ namespace WGestCom
     /// Combines the workspace, name, creation string and up flag under the same dispatch IDs the
     /// other rule tasks use.
     /// </summary>
-    [TypeLibType((short) 0x1040), ComImport, Guid("31017AE8-0480-0018-AEB4-0000E80C11B9")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("31017AE8-0480-0018-AEB4-0000E80C11B9")]
     public interface CamTaskWruRenameRule : ITask
     {
         [DispId(0x3e8)]

@@ -7,7 +7,7 @@ namespace WGestCom
     /// <summary>
     /// Its members and dispatch IDs match the disable-rule task; only the GUID tells them apart.
     /// </summary>
-    [TypeLibType((short) 0x1040), Guid("31017AE8-0400-0018-AEB4-0000E80C11B9"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0400-0018-AEB4-0000E80C11B9"), ComImport]
     public interface CamTaskWruSetRuleStore : ITask
     {
         [DispId(0x3e8)]

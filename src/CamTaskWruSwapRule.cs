@@ -7,7 +7,7 @@ namespace WGestCom
     /// <summary>
     /// The swap task has no workspace id, only a name and an up flag.
     /// </summary>
-    [Guid("31017AE8-0280-0018-AEB4-0000E80C11B9"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("31017AE8-0280-0018-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface CamTaskWruSwapRule : ITask
     {
         [DispId(0x3e8)]

@@ -7,7 +7,7 @@ namespace WGestCom
     /// <summary>
     /// Exposes only Params and Run, so every setting must be passed through the table.
     /// </summary>
-    [ComImport, Guid("31017AE8-0080-D6DA-AEB4-0000E80C11B9"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("31017AE8-0080-D6DA-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CedTaskArchiveBackup : ITask
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace WGestCom
     /// <summary>
     /// Dispatch IDs 13, 0x16 and 0x19 are 13, 22 and 25 in decimal.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("31017AE8-0100-D6E1-AEB4-0000E80C11B9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0100-D6E1-AEB4-0000E80C11B9")]
     public interface CedTaskBuildMatBuild : ITask
     {
         [DispId(0x3e8)]

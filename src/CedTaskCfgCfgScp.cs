@@ -8,7 +8,7 @@ namespace WGestCom
     /// <summary>
     /// fldGPath is the default member because it holds dispatch ID 0.
     /// </summary>
-    [ComImport, Guid("31017AE8-0080-D6DC-AEB4-0000E80C11B9"), DefaultMember("fldGPath"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("31017AE8-0080-D6DC-AEB4-0000E80C11B9"), DefaultMember("fldGPath"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CedTaskCfgCfgScp : ITask
     {
         [DispId(0x3e8)]

@@ -8,7 +8,7 @@ namespace WGestCom
     /// <summary>
     /// fldPtrMobDico is the default member through dispatch ID 0.
     /// </summary>
-    [DefaultMember("fldPtrMobDico"), Guid("31017AE8-0080-D6E0-AEB4-0000E80C11B9"), TypeLibType((short) 0x1040), ComImport]
+    [DefaultMember("fldPtrMobDico"), Guid("31017AE8-0080-D6E0-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface CedTaskDicoEdit : ITask
     {
         [DispId(0x3e8)]

@@ -11,7 +11,7 @@ namespace WGestCom
     /// slot and calls the wrong native method without any error. DefaultMember names the DispId 0
     /// property, fldUseCliboard, which late-bound callers reach without naming it.
     /// </summary>
-    [ComImport, TypeLibType((short)0x1040), Guid("31017AE8-0080-D6DF-AEB4-0000E80C11B9"), DefaultMember("fldUseCliboard")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0080-D6DF-AEB4-0000E80C11B9"), DefaultMember("fldUseCliboard")]
     public interface CedTaskTmplUseTmpl : ITask
     {
         /// <summary>
@@ -79,7 +79,7 @@ namespace WGestCom
         }
     }
 
-    [ComImport, TypeLibType((short)0x1040), Guid("31017AE8-0100-D6E2-AEB4-0000E80C11B9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0100-D6E2-AEB4-0000E80C11B9")]
     public interface CedTaskTradLangList : ITask
     {
         [DispId(0x3e8)]
@@ -93,7 +93,7 @@ namespace WGestCom
         void Run();
     }
 
-    [ComImport, TypeLibType((short)0x1040), Guid("31017AE8-0080-D6E2-AEB4-0000E80C11B9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0080-D6E2-AEB4-0000E80C11B9")]
     public interface CedTaskTradNewLang : ITask
     {
         [DispId(0x3e8)]
@@ -127,7 +127,7 @@ namespace WGestCom
         }
     }
 
-    [ComImport, TypeLibType((short)0x1040), Guid("31017AE8-0180-D6E2-AEB4-0000E80C11B9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0180-D6E2-AEB4-0000E80C11B9")]
     public interface CedTaskTradSyncLang : ITask
     {
         [DispId(0x3e8)]
@@ -177,7 +177,7 @@ namespace WGestCom
         }
     }
 
-    [ComImport, TypeLibType((short)0x1040), Guid("31017AE8-0200-D6E2-AEB4-0000E80C11B9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0200-D6E2-AEB4-0000E80C11B9")]
     public interface CedTaskTradSyncOld : ITask
     {
         [DispId(0x3e8)]
@@ -237,7 +237,7 @@ namespace WGestCom
     /// its Code. This interface derives from IEngine, but only the members declared here give the
     /// vtable layout.
     /// </summary>
-    [ComImport, TypeLibType((short)0x1040), Guid("14017AE8-0334-5003-AEB4-0000E80C11B9"), DefaultMember("Code")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("14017AE8-0334-5003-AEB4-0000E80C11B9"), DefaultMember("Code")]
     public interface CtaEngAnalytique : IEngine
     {
         /// <summary>

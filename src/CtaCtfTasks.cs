@@ -12,7 +12,7 @@ namespace WGestCom {
     /// 4096).
     /// </summary>
     [Guid("31017AE8-0881-9A35-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface CtaTaskTtsRappBanc : sggComLib.ITask {
         
@@ -41,7 +41,7 @@ namespace WGestCom {
     /// same COM type.
     /// </summary>
     [Guid("31017AE8-0381-9A35-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface CtaTaskTtsRappBank : sggComLib.ITask {
         
@@ -171,7 +171,7 @@ namespace WGestCom {
     /// without naming a property reach fldRwMode.
     /// </summary>
     [Guid("31017AE8-0081-9A35-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("fldRwMode")]
     [ComImport()]
     public interface CtaTaskTtsReImp : sggComLib.ITask {
@@ -235,7 +235,7 @@ namespace WGestCom {
     /// fldRwMode and fldSource at identical DispIds 0 and 1.
     /// </summary>
     [Guid("31017AE8-0101-9A35-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("fldRwMode")]
     [ComImport()]
     public interface CtaTaskTtsValidBro : sggComLib.ITask {
@@ -283,7 +283,7 @@ namespace WGestCom {
     /// alike.
     /// </summary>
     [Guid("31017AE8-0201-9A35-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface CtaTaskTtsWorkCompte : sggComLib.ITask {
         
@@ -413,7 +413,7 @@ namespace WGestCom {
     /// typo in that group binds to a different task.
     /// </summary>
     [Guid("31017AE8-0101-9A2E-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface CtaTaskTxTvaDelTxTva : sggComLib.ITask {
         
@@ -431,7 +431,7 @@ namespace WGestCom {
     }
     
     [Guid("31017AE8-0201-9A2E-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface CtaTaskTxTvaListTxTva : sggComLib.ITask {
         
@@ -449,7 +449,7 @@ namespace WGestCom {
     }
     
     [Guid("31017AE8-0081-9A2E-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface CtaTaskTxTvaNewTxTva : sggComLib.ITask {
         
@@ -497,7 +497,7 @@ namespace WGestCom {
     /// against other task interfaces cannot assume the same IDs or default member.
     /// </summary>
     [Guid("31017AE8-0181-9A2E-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("fldMode")]
     [ComImport()]
     public interface CtaTaskTxTvaOpenTxTva : sggComLib.ITask {
@@ -570,7 +570,7 @@ namespace WGestCom {
     /// object itself sets this value.
     /// </summary>
     [Guid("31017AE8-0081-9A40-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("fldCptBq")]
     [ComImport()]
     public interface CtaTaskVirSEPAVirSEPA : sggComLib.ITask {
@@ -606,7 +606,7 @@ namespace WGestCom {
     /// CF0C) from the Cta ones, but the same Params/Run DispIds.
     /// </summary>
     [Guid("31017AE8-0080-CF0F-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface CtfTaskBDGrpEdit : sggComLib.ITask {
         
@@ -624,7 +624,7 @@ namespace WGestCom {
     }
     
     [Guid("31017AE8-0080-CF0B-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface CtfTaskBFEditBFileDump : sggComLib.ITask {
         
@@ -646,7 +646,7 @@ namespace WGestCom {
     /// keep both when editing either.
     /// </summary>
     [Guid("31017AE8-0100-CF0C-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface CtfTaskBaseExNvtViewer : sggComLib.ITask {
         
@@ -681,7 +681,7 @@ namespace WGestCom {
     }
     
     [Guid("31017AE8-0080-CF0C-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface CtfTaskBaseExOpen : sggComLib.ITask {
         

@@ -11,7 +11,7 @@ namespace WGestCom
     /// late-bound callers resolve members by DispId. Code carries DispId 0, so it is also the
     /// default member when the object is used as a value.
     /// </summary>
-    [Guid("14017ae8-0334-5002-aeb4-0000e80c11b9"), TypeLibType(0x1040), ComImport, DefaultMember("Code")]
+    [Guid("14017ae8-0334-5002-aeb4-0000e80c11b9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, DefaultMember("Code")]
     public interface CtaEngJournal : IEngine
     {
         [DispId(0)]

@@ -14,7 +14,7 @@ namespace WGestCom
     /// library exactly.
     /// </summary>
     [ComImport, 
-     TypeLibType((short) 0x1040), 
+     TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), 
      Guid("30017AE8-0001-9A3C-AEB4-0000E80C11B9")]
     public interface CtaTableAboM : ITable
     {
@@ -22,7 +22,7 @@ namespace WGestCom
         /// DispId -4 is the standard COM new-enumerator id. The custom marshaler turns the returned
         /// IEnumVARIANT into an IEnumerator, which is what lets foreach walk the table from .NET.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         /// <summary>
@@ -224,7 +224,7 @@ namespace WGestCom
     /// Read-only record view with its own Guid and DispIds 1 to 13. It has no setters, so changes
     /// go through CtaTableAboM. Keep the declaration order for the same vtable reason as above.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("36017AE8-0001-9A3C-AEB4-0000E80C11B9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("36017AE8-0001-9A3C-AEB4-0000E80C11B9")]
     public interface CtaTableAboMRecord
     {
         [DispId(1)]

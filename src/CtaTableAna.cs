@@ -12,7 +12,7 @@ namespace WGestCom
     /// either through the vtable or through IDispatch. It has to agree with the registered type
     /// library, or early-bound calls will reach the wrong slots.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("30017AE8-0001-9A32-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface CtaTableAna : sggComLib.ITable

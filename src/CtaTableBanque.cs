@@ -14,7 +14,7 @@ namespace WGestCom
     /// land on the wrong native method.
     /// </summary>
     [ComImport]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("30017AE8-0001-9A2C-AEB4-0000E80C11B9")]
     public interface CtaTableBanque : sggComLib.ITable
     {

@@ -11,7 +11,7 @@ namespace WGestCom
     /// DispId, so ids must stay unique and match the library.
     /// </summary>
     [ComImport, Guid("36017AE8-0001-9A31-AEB4-0000E80C11B9"), 
-     TypeLibType(((short) 0x1040))]
+     TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CtaTableChqRecord
     {
         [DispId(1)]

@@ -12,7 +12,7 @@ namespace WGestCom
     /// to the wrong native method.
     /// </summary>
     [Guid("30017AE8-0001-9A34-AEB4-0000E80C11B9")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface CtaTableCptImo : ITable
     {
@@ -21,7 +21,7 @@ namespace WGestCom
         /// native IEnumVARIANT so the table can be walked with foreach.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         IEnumerator GetEnumerator();

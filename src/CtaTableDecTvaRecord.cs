@@ -13,7 +13,7 @@ namespace WGestCom
 	/// early-bound calls then land on the wrong getter without any error. Add a member only where
 	/// the type library puts it, and never sort or regroup members by name.
 	/// </summary>
-	[ComImport, Guid("36017AE8-0001-9A44-AEB4-0000E80C11B9"), TypeLibType(4160)]
+	[ComImport, Guid("36017AE8-0001-9A44-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface CtaTableDecTvaRecord
 	{
 		/// <summary>

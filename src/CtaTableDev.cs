@@ -9,7 +9,7 @@ namespace WGestCom
 	///The abstraction of a CtaTableDev.
 	///</summary>
 	[ComImport()]
-	[TypeLibTypeAttribute(((short)(4160)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("30017AE8-0001-9A35-AEB4-0000E80C11B9")]
 	public interface CtaTableDev : sggComLib.ITable
 	{
@@ -19,7 +19,7 @@ namespace WGestCom
 		/// IEnumVARIANT into an IEnumerator so the table can be walked with foreach.
 		/// </summary>
 		[DispId(-4)]
-		[TypeLibFunc(((short)(1)))]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
 			", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
@@ -481,7 +481,7 @@ namespace WGestCom
 	///The abstraction of a CtaTableDevRecord.
 	///</summary>
 	[ComImport()]
-	[TypeLibTypeAttribute(((short)(4160)))]
+	[TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("36017AE8-0001-9A35-AEB4-0000E80C11B9")]
 	public interface CtaTableDevRecord
 	{

@@ -10,14 +10,14 @@ namespace WGestCom
     /// COM import of the table interface; the GUID and TypeLibType flags must match the registered
     /// type library, or the runtime cannot bind the interface and casts from the COM object fail.
     /// </summary>
-    [Guid("30017AE8-0001-9A47-AEB4-0000E80C11B9"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("30017AE8-0001-9A47-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface CtaTableHistoDGFiP : sggComLib.ITable
     {
         /// <summary>
         /// DispId -4 is the standard COM enumerator id, and the custom marshaler turns the returned
         /// IEnumVARIANT into an IEnumerator so the table can be used with foreach.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
 
@@ -271,7 +271,7 @@ namespace WGestCom
     /// COM import of the read-only record view; its GUID differs from the table interface, and it
     /// exposes the same fields with getters only.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("36017AE8-0001-9A47-AEB4-0000E80C11B9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("36017AE8-0001-9A47-AEB4-0000E80C11B9")]
     public interface CtaTableHistoDGFiPRecord
     {
         /// <summary>

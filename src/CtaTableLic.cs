@@ -11,7 +11,7 @@ namespace WGestCom
     /// DispId, so the numbers, not the C# names, decide which native member is called; renaming a
     /// member is harmless, changing a DispId silently calls something else.
     /// </summary>
-    [ComImport, Guid("30017AE8-0001-9A37-AEB4-0000E80C11B9"), TypeLibType((short)4160)]
+    [ComImport, Guid("30017AE8-0001-9A37-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CtaTableLic : sggComLib.ITable
     {
         /// <summary>
@@ -20,7 +20,7 @@ namespace WGestCom
         /// its full strong name, so the version and key token must match the framework assembly
         /// that actually loads.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)1), DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
 

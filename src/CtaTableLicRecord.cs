@@ -11,7 +11,7 @@ namespace WGestCom
     /// through the vtable or through IDispatch; the member order below must match the type library
     /// exactly, because vtable calls go by slot position, not by name.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("36017AE8-0001-9A37-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface CtaTableLicRecord

@@ -10,7 +10,7 @@ namespace WGestCom {
     /// name or declaration order.
     /// </summary>
     [GuidAttribute("30017AE8-0001-9A36-AEB4-0000E80C11B9")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImportAttribute()]
     public interface CtaTableMvt : sggComLib.ITable {
         
@@ -19,7 +19,7 @@ namespace WGestCom {
         /// COM clients use For Each over the table, while .NET callers get an IEnumerator.
         /// </summary>
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]

@@ -14,7 +14,7 @@ namespace WGestCom
     /// registered one, casting a COM object to this type throws InvalidCastException.
     /// </summary>
     [Guid("30017AE8-0001-9A29-AEB4-0000E80C11B9")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface CtaTablePar : sggComLib.ITable
     {
@@ -29,7 +29,7 @@ namespace WGestCom
         /// not resolve fails at the first enumeration, not when the assembly loads.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
         System.Collections.IEnumerator GetEnumerator();

@@ -10,14 +10,14 @@ namespace WGestCom
     /// DispId must not change or late-bound callers reach the wrong slot. TypeLibType 0x1040 is
     /// kept as the type library declares it.
     /// </summary>
-    [ComImport, Guid("30017AE8-0001-9A40-AEB4-0000E80C11B9"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("30017AE8-0001-9A40-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CtaTablePrev : sggComLib.ITable
     {
         /// <summary>
         /// DispId -4 is the standard COM enumeration slot. The custom marshaler wraps the returned
         /// IEnumVARIANT so that foreach works over the table from .NET.
         /// </summary>
-        [TypeLibFunc((short) 1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(0x3e9)]

@@ -46,7 +46,7 @@ namespace WGestCom
         /// The restricted DispId -4 marks the COM enumerator, and the custom marshaler wraps the
         /// returned IEnumVARIANT as an IEnumerator so a caller can run foreach over the table.
         /// </summary>
-        [TypeLibFunc(1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         // ====================================================

@@ -12,7 +12,7 @@ namespace WGestCom
     /// vtable or late through IDispatch. Members must keep this order and these DispIds, or either
     /// path reaches the wrong getter.
     /// </summary>
-    [Guid("36017AE8-0001-9A33-AEB4-0000E80C11B9"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("36017AE8-0001-9A33-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface CtaTableTxTvaRecord
     {
         /// <summary>
@@ -74,7 +74,7 @@ namespace WGestCom
     /// vtable of a ComImport interface, so Params and Run are declared here again, before the
     /// task's own fields.
     /// </summary>
-    [Guid("31017AE8-0181-9A39-AEB4-0000E80C11B9"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("31017AE8-0181-9A39-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface CtaTaskAboDelAbo : ITask
     {
         /// <summary>
@@ -98,7 +98,7 @@ namespace WGestCom
     /// DefaultMember names fldNumAbo, which carries DispId 0 (DISPID_VALUE). A late-bound caller
     /// that reads or assigns the object itself therefore reaches fldNumAbo.
     /// </summary>
-    [Guid("31017AE8-0281-9A39-AEB4-0000E80C11B9"), TypeLibType((short) 0x1040), DefaultMember("fldNumAbo"), ComImport]
+    [Guid("31017AE8-0281-9A39-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("fldNumAbo"), ComImport]
     public interface CtaTaskAboDupAbo : ITask
     {
         [DispId(0x3e8)]
@@ -124,7 +124,7 @@ namespace WGestCom
     /// Has the same members, DispIds and order as CtaTaskAboDupAbo, but its own GUID. A cast
     /// succeeds only if the COM object implements this exact interface.
     /// </summary>
-    [DefaultMember("fldNumAbo"), Guid("31017AE8-0301-9A39-AEB4-0000E80C11B9"), TypeLibType((short) 0x1040), ComImport]
+    [DefaultMember("fldNumAbo"), Guid("31017AE8-0301-9A39-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface CtaTaskAboDupAboMod : ITask
     {
         [DispId(0x3e8)]
@@ -146,7 +146,7 @@ namespace WGestCom
     /// DispIds here jump from 1 to 6, 7 and 8. Members are called by these ids, so the gaps must
     /// stay.
     /// </summary>
-    [Guid("31017AE8-0081-9A39-AEB4-0000E80C11B9"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("31017AE8-0081-9A39-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface CtaTaskAboNewAbo : ITask
     {
         [DispId(0x3e8)]
@@ -171,7 +171,7 @@ namespace WGestCom
     /// fldNumAbo is again the default member. The remaining fields use ids 4, 5, 10 and 11,
     /// matching the ids of same-named fields on the other subscription tasks.
     /// </summary>
-    [DefaultMember("fldNumAbo"), Guid("31017AE8-0101-9A39-AEB4-0000E80C11B9"), TypeLibType((short) 0x1040), ComImport]
+    [DefaultMember("fldNumAbo"), Guid("31017AE8-0101-9A39-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface CtaTaskAboOpenAbo : ITask
     {
         [DispId(0x3e8)]
@@ -198,7 +198,7 @@ namespace WGestCom
         bool fldCallRunUiFix { [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] [param: In] set; }
     }
 
-    [Guid("31017AE8-0201-9A39-AEB4-0000E80C11B9"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("31017AE8-0201-9A39-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface CtaTaskAboSaveAbo : ITask
     {
         [DispId(0x3e8)]
@@ -216,7 +216,7 @@ namespace WGestCom
     /// <summary>
     /// The three analytic tasks reuse DispId 6 for fldAff on both Create and List.
     /// </summary>
-    [Guid("31017AE8-0101-9A33-AEB4-0000E80C11B9"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("31017AE8-0101-9A33-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface CtaTaskAnaCreate : ITask
     {
         [DispId(0x3e8)]
@@ -237,7 +237,7 @@ namespace WGestCom
         bool fldNoKey { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] [param: In] set; }
     }
 
-    [TypeLibType((short) 0x1040), Guid("31017AE8-0201-9A33-AEB4-0000E80C11B9"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0201-9A33-AEB4-0000E80C11B9"), ComImport]
     public interface CtaTaskAnaDelete : ITask
     {
         [DispId(0x3e8)]
@@ -252,7 +252,7 @@ namespace WGestCom
         bool fldNoLock { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] [param: In] set; }
     }
 
-    [TypeLibType((short) 0x1040), Guid("31017AE8-0081-9A33-AEB4-0000E80C11B9"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0081-9A33-AEB4-0000E80C11B9"), ComImport]
     public interface CtaTaskAnaList : ITask
     {
         [DispId(0x3e8)]

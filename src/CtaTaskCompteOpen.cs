@@ -12,7 +12,7 @@ namespace WGestCom
     /// type library exactly, because late-bound callers resolve members by DispId. fldMode is the
     /// default member, so assigning the object itself from a scripting host sets fldMode.
     /// </summary>
-    [Guid("31017AE8-0181-9A2B-AEB4-0000E80C11B9"), ComImport, TypeLibType(0x1040), DefaultMember("fldMode")]
+    [Guid("31017AE8-0181-9A2B-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("fldMode")]
     public interface CtaTaskCompteOpen : sggComLib.ITask
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace WGestCom
     /// <summary>
     /// Chart-of-accounts task. It has no DefaultMember, so this interface has no dispatch default.
     /// </summary>
-    [Guid("31017AE8-0081-9A2B-AEB4-0000E80C11B9"), ComImport, TypeLibType(0x1040)]
+    [Guid("31017AE8-0081-9A2B-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CtaTaskComptePlanCompte : sggComLib.ITask
     {
         /// <summary>

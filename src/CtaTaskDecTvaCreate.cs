@@ -11,7 +11,7 @@ namespace WGestCom
     /// VAT return creation task. fldRwMode is the default member here, at DispId 0, unlike the
     /// account-opening task where fldMode holds it.
     /// </summary>
-    [Guid("31017AE8-0081-9A3C-AEB4-0000E80C11B9"), ComImport, TypeLibType(0x1040), DefaultMember("fldRwMode")]
+    [Guid("31017AE8-0081-9A3C-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("fldRwMode")]
     public interface CtaTaskDecTvaCreate : sggComLib.ITask
     {
         /// <summary>

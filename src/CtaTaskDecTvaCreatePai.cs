@@ -11,7 +11,7 @@ namespace WGestCom
     /// Payment-creation variant of the VAT return task. It has its own GUID, but the same members
     /// and DispIds as CtaTaskDecTvaCreate.
     /// </summary>
-    [Guid("31017AE8-0581-9A3C-AEB4-0000E80C11B9"), ComImport, TypeLibType(0x1040), DefaultMember("fldRwMode")]
+    [Guid("31017AE8-0581-9A3C-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("fldRwMode")]
     public interface CtaTaskDecTvaCreatePai : sggComLib.ITask
     {
         /// <summary>

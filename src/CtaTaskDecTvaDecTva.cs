@@ -9,7 +9,7 @@ namespace WGestCom
     /// <summary>
     /// Task over a single VAT return. It has no default member, and its DispIds start at 5.
     /// </summary>
-    [Guid("31017AE8-0281-9A3C-AEB4-0000E80C11B9"), ComImport, TypeLibType(0x1040)]
+    [Guid("31017AE8-0281-9A3C-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CtaTaskDecTvaDecTva : sggComLib.ITask
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace WGestCom
     /// <summary>
     /// VAT return deletion task. It has no default member.
     /// </summary>
-    [Guid("31017AE8-0201-9A3C-AEB4-0000E80C11B9"), ComImport, TypeLibType(0x1040)]
+    [Guid("31017AE8-0201-9A3C-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CtaTaskDecTvaDel : sggComLib.ITask
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace WGestCom
     /// <summary>
     /// Payment deletion task. Besides Params and Run it exposes only fldMode.
     /// </summary>
-    [Guid("31017AE8-0681-9A3C-AEB4-0000E80C11B9"), ComImport, TypeLibType(0x1040)]
+    [Guid("31017AE8-0681-9A3C-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CtaTaskDecTvaDelPai : sggComLib.ITask
     {
         [DispId(1000)]

@@ -10,7 +10,7 @@ namespace WGestCom
     /// <summary>
     /// VAT return entry task. fldRwMode is the default member at DispId 0.
     /// </summary>
-    [Guid("31017AE8-0401-9A3C-AEB4-0000E80C11B9"), ComImport, TypeLibType(0x1040), DefaultMember("fldRwMode")]
+    [Guid("31017AE8-0401-9A3C-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("fldRwMode")]
     public interface CtaTaskDecTvaEcOd : sggComLib.ITask
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace WGestCom
     /// VAT return listing task. It declares no fields, so any input it takes can only come through
     /// Params.
     /// </summary>
-    [Guid("31017AE8-0181-9A3C-AEB4-0000E80C11B9"), ComImport, TypeLibType(0x1040)]
+    [Guid("31017AE8-0181-9A3C-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CtaTaskDecTvaList : sggComLib.ITask
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace WGestCom
 
     // Firmes d'interface implémentées: 
     // 		ITask
-    [Guid("31017AE8-0601-9A3C-AEB4-0000E80C11B9"), DefaultMember("fldRwMode"), ComImport, TypeLibType(0x1040)]
+    [Guid("31017AE8-0601-9A3C-AEB4-0000E80C11B9"), DefaultMember("fldRwMode"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CtaTaskDecTvaOpenPai : sggComLib.ITask
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace WGestCom
 
     // Firmes d'interface implémentées: 
     // 		ITask
-    [Guid("31017AE8-0781-9A3C-AEB4-0000E80C11B9"), ComImport, DefaultMember("fldRwMode"), TypeLibType(0x1040)]
+    [Guid("31017AE8-0781-9A3C-AEB4-0000E80C11B9"), ComImport, DefaultMember("fldRwMode"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CtaTaskDecTvaRetrans : sggComLib.ITask
     {
         /// <summary>

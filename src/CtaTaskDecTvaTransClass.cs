@@ -6,7 +6,7 @@ namespace WGestCom
 
     // Firmes d'interface implémentées: 
     // 		ITask
-    [Guid("31017AE8-0481-9A3C-AEB4-0000E80C11B9"), ComImport, TypeLibType(0x1040), DefaultMember("fldRwMode")]
+    [Guid("31017AE8-0481-9A3C-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("fldRwMode")]
     public interface CtaTaskDecTvaTrans : sggComLib.ITask
     {
         /// <summary>

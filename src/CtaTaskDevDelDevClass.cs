@@ -5,7 +5,7 @@ namespace WGestCom
 
     // Firmes d'interface implémentées: 
     // 		ITask
-    [Guid("31017AE8-0181-9A31-AEB4-0000E80C11B9"), ComImport, TypeLibType(0x1040)]
+    [Guid("31017AE8-0181-9A31-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CtaTaskDevDelDev : sggComLib.ITask
     {
         /// <summary>

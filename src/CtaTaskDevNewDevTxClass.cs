@@ -5,7 +5,7 @@ namespace WGestCom
 
     // Firmes d'interface implémentées: 
     // 		ITask
-    [Guid("31017AE8-0301-9A31-AEB4-0000E80C11B9"), TypeLibType(0x1040), ComImport]
+    [Guid("31017AE8-0301-9A31-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface CtaTaskDevNewDevTx : sggComLib.ITask
     {
         [DispId(0x3e8)]

@@ -6,7 +6,7 @@ namespace WGestCom
 
     // Firmes d'interface implémentées: 
     // 		ITask
-    [Guid("31017AE8-0281-9A31-AEB4-0000E80C11B9"), ComImport, DefaultMember("fldRwMode"), TypeLibType(0x1040)]
+    [Guid("31017AE8-0281-9A31-AEB4-0000E80C11B9"), ComImport, DefaultMember("fldRwMode"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CtaTaskDevOpenDev : sggComLib.ITask
     {
         [DispId(0x3e8)]

@@ -8,7 +8,7 @@ namespace WGestCom
 	/// Dispatch-only COM interface (TypeLibType 4160 is Dispatchable plus Dual flags). Member order
 	/// and DispIds must match the type library, since calls are routed by DispId, not by name.
 	/// </summary>
-	[ComImport, Guid("31017AE8-0401-9A2F-AEB4-0000E80C11B9"), TypeLibType((short)4160)]
+	[ComImport, Guid("31017AE8-0401-9A2F-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface CtaTaskEcNewRel : sggComLib.ITask
 	{
 		/// <summary>

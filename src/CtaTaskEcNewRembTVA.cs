@@ -7,7 +7,7 @@ namespace WGestCom
 	/// Shares DispIds 1, 6, 7 and 20 with CtaTaskEcNewZ and adds DispId 61. The GUID differs, so a
 	/// cast between the two interfaces fails even though their members match.
 	/// </summary>
-	[ComImport, Guid("31017AE8-0681-9A2F-AEB4-0000E80C11B9"), TypeLibType((short)4160)]
+	[ComImport, Guid("31017AE8-0681-9A2F-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface CtaTaskEcNewRembTVA : sggComLib.ITask
 	{
 		[DispId(1000)]

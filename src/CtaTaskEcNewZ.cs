@@ -7,7 +7,7 @@ namespace WGestCom
 	/// Same shape as CtaTaskEcNewRembTVA apart from fldRembTVA. The two interfaces keep identical
 	/// DispIds 1, 6, 7 and 20 so callers can drive them alike.
 	/// </summary>
-	[ComImport, Guid("31017AE8-0501-9A2F-AEB4-0000E80C11B9"), TypeLibType((short)4160)]
+	[ComImport, Guid("31017AE8-0501-9A2F-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface CtaTaskEcNewZ : sggComLib.ITask
 	{
 		[DispId(1000)]

@@ -9,7 +9,7 @@ namespace WGestCom
 	/// DefaultMember names fldOrdre because its DispId is 0, the COM default value. Late-bound
 	/// callers that read the object's value get this property.
 	/// </summary>
-	[TypeLibType((short)4160), ComImport, Guid("31017AE8-0181-9A2F-AEB4-0000E80C11B9"), DefaultMember("fldOrdre")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("31017AE8-0181-9A2F-AEB4-0000E80C11B9"), DefaultMember("fldOrdre")]
 	public interface CtaTaskEcOpenEc : sggComLib.ITask
 	{
 		[DispId(1000)]

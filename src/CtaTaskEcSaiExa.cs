@@ -7,7 +7,7 @@ namespace WGestCom
 	/// This interface has no fldRwMode. Its fields use DispIds 40 to 45, a range no other task
 	/// shown uses.
 	/// </summary>
-	[ComImport, Guid("31017AE8-0481-9A2F-AEB4-0000E80C11B9"), TypeLibType((short)4160)]
+	[ComImport, Guid("31017AE8-0481-9A2F-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface CtaTaskEcSaiExa : sggComLib.ITask
 	{
 		[DispId(1000)]

@@ -6,7 +6,7 @@ namespace WGestCom
 	/// <summary>
 	/// Exposes only the ITask members. Any input goes through Params before Run.
 	/// </summary>
-	[Guid("31017AE8-0201-9A2F-AEB4-0000E80C11B9"), TypeLibType((short)4160), ComImport]
+	[Guid("31017AE8-0201-9A2F-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
 	public interface CtaTaskEcUtilRepEc : sggComLib.ITask
 	{
 		[DispId(1000)]

@@ -7,7 +7,7 @@ namespace WGestCom
 	/// Its DispIds start at 4, unlike the entry tasks where fldRwMode is 1. Do not copy DispIds
 	/// from one task interface to another.
 	/// </summary>
-	[ComImport, Guid("31017AE8-0081-9A32-AEB4-0000E80C11B9"), TypeLibType((short)4160)]
+	[ComImport, Guid("31017AE8-0081-9A32-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface CtaTaskFamModCreate : sggComLib.ITask
 	{
 		[DispId(1000)]

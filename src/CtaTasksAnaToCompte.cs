@@ -11,7 +11,7 @@ namespace WGestCom
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0081-9A3D-AEB4-0000E80C11B9")]
 [ComImport()]
 [DefaultMemberAttribute("fldTip")]
-[TypeLibTypeAttribute(((short)(4160)))]
+[TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface CtaTaskClopenCLO : sggComLib.ITask
 {
     
@@ -63,7 +63,7 @@ public interface CtaTaskClopenCLO : sggComLib.ITask
 /// </summary>
 [Guid("31017AE8-0201-9A2D-AEB4-0000E80C11B9")]
 [ComImport()]
-[TypeLibType(((short)(4160)))]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface CtaTaskChqDelChq : sggComLib.ITask
 {
     
@@ -101,7 +101,7 @@ public interface CtaTaskChqDelChq : sggComLib.ITask
 
 [Guid("31017AE8-0101-9A2B-AEB4-0000E80C11B9")]
 [ComImport()]
-[TypeLibType(((short)(4160)))]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface CtaTaskCompteCreate : sggComLib.ITask
 {
     
@@ -184,7 +184,7 @@ public interface CtaTaskCompteCreate : sggComLib.ITask
 /// </summary>
 [Guid("31017AE8-0201-9A3D-AEB4-0000E80C11B9")]
 [ComImport()]
-[TypeLibType(((short)(4160)))]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface CtaTaskClopenConfSaveDgfip : sggComLib.ITask
 {
     
@@ -205,7 +205,7 @@ public interface CtaTaskClopenConfSaveDgfip : sggComLib.ITask
 [Guid("31017AE8-0101-9A3D-AEB4-0000E80C11B9")]
 [ComImport()]
 [DefaultMemberAttribute("fldTip")]
-[TypeLibTypeAttribute(((short)(4160)))]
+[TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface CtaTaskClopenOPEN : sggComLib.ITask
 {
     
@@ -238,7 +238,7 @@ public interface CtaTaskClopenOPEN : sggComLib.ITask
 [Guid("31017AE8-0181-9A3D-AEB4-0000E80C11B9")]
 [ComImport()]
 [DefaultMemberAttribute("fldTip")]
-[TypeLibTypeAttribute(((short)(4160)))]
+[TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface CtaTaskClopenTOP : sggComLib.ITask
 {
     
@@ -273,7 +273,7 @@ public interface CtaTaskClopenTOP : sggComLib.ITask
 /// </summary>
 [Guid("31017AE8-0281-9A2B-AEB4-0000E80C11B9")]
 [ComImport()]
-[TypeLibType(((short)(4160)))]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface CtaTaskCompteAutoFill : sggComLib.ITask
 {
     
@@ -298,7 +298,7 @@ public interface CtaTaskCompteAutoFill : sggComLib.ITask
 [Guid("31017AE8-0181-9A33-AEB4-0000E80C11B9")]
 [ComImport()]
 [DefaultMemberAttribute("fldMode")]
-[TypeLibTypeAttribute(((short)(4160)))]
+[TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface CtaTaskAnaOpen : sggComLib.ITask
 {
     
@@ -400,7 +400,7 @@ public interface CtaTaskAnaOpen : sggComLib.ITask
 /// </summary>
 [Guid("31017AE8-0101-9A2D-AEB4-0000E80C11B9")]
 [ComImport()]
-[TypeLibTypeAttribute(((short)(4160)))]
+[TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface CtaTaskChqNewChq : sggComLib.ITask
 {
     
@@ -436,7 +436,7 @@ public interface CtaTaskChqNewChq : sggComLib.ITask
 [Guid("31017AE8-0281-9A2D-AEB4-0000E80C11B9")]
 [ComImport()]
 [DefaultMemberAttribute("fldMode")]
-[TypeLibTypeAttribute(((short)(4160)))]
+[TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface CtaTaskChqChangeState : sggComLib.ITask
 {
     
@@ -511,7 +511,7 @@ public interface CtaTaskChqChangeState : sggComLib.ITask
 /// </summary>
 [Guid("31017AE8-0081-9A2D-AEB4-0000E80C11B9")]
 [ComImport()]
-[TypeLibTypeAttribute(((short)(4160)))]
+[TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface CtaTaskChqListChq : sggComLib.ITask
 {
     
@@ -536,7 +536,7 @@ public interface CtaTaskChqListChq : sggComLib.ITask
 [Guid("31017AE8-0281-9A33-AEB4-0000E80C11B9")]
 [ComImport()]
 [DefaultMemberAttribute("fldMode")]
-[TypeLibTypeAttribute(((short)(4160)))]
+[TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface CtaTaskAnaPickAna : sggComLib.ITask
 {
     
@@ -583,7 +583,7 @@ public interface CtaTaskAnaPickAna : sggComLib.ITask
 [Guid("31017AE8-0201-9A2B-AEB4-0000E80C11B9")]
 [ComImport()]
 [DefaultMemberAttribute("fldMode")]
-[TypeLibTypeAttribute(((short)(4160)))]
+[TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface CtaTaskCompteDelete : sggComLib.ITask
 {
     
@@ -673,7 +673,7 @@ public interface CtaTaskCompteDelete : sggComLib.ITask
 [Guid("31017AE8-0181-9A2D-AEB4-0000E80C11B9")]
 [ComImport()]
 [DefaultMemberAttribute("fldMode")]
-[TypeLibTypeAttribute(((short)(4160)))]
+[TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface CtaTaskChqOpenChq : sggComLib.ITask
 {
     

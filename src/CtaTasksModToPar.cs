@@ -9,7 +9,7 @@ namespace WGestCom
     /// vtable, so member order here must match the type library. Reordering, inserting or removing
     /// a member shifts every later slot.
     /// </summary>
-    [ComImport, TypeLibType(0x1040), Guid("31017AE8-0301-9A38-AEB4-0000E80C11B9"), DefaultMember("fldNumMod")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0301-9A38-AEB4-0000E80C11B9"), DefaultMember("fldNumMod")]
     public interface CtaTaskModModIsAbo : sggComLib.ITask
     {
         /// <summary>
@@ -39,7 +39,7 @@ namespace WGestCom
         sggComLib.Table Params { [DispId(0x3e8)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
-    [ComImport, Guid("31017AE8-0181-9A38-AEB4-0000E80C11B9"), TypeLibType(0x1040), DefaultMember("fldNumMod")]
+    [ComImport, Guid("31017AE8-0181-9A38-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("fldNumMod")]
     public interface CtaTaskModOpenMod : sggComLib.ITask
     {
         [DispId(2000)]
@@ -57,7 +57,7 @@ namespace WGestCom
     /// <summary>
     /// This interface has no DefaultMember because it declares no DispId 0.
     /// </summary>
-    [ComImport, TypeLibType(0x1040), Guid("31017AE8-0481-9A38-AEB4-0000E80C11B9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0481-9A38-AEB4-0000E80C11B9")]
     public interface CtaTaskModOpenModExa : sggComLib.ITask
     {
         [DispId(2000)]
@@ -68,7 +68,7 @@ namespace WGestCom
         sggComLib.Table Params { [DispId(0x3e8)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
-    [ComImport, TypeLibType(0x1040), Guid("31017AE8-0101-9A38-AEB4-0000E80C11B9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0101-9A38-AEB4-0000E80C11B9")]
     public interface CtaTaskModNewMod : sggComLib.ITask
     {
         [DispId(2000)]
@@ -97,7 +97,7 @@ namespace WGestCom
         sggComLib.Table Params { [DispId(0x3e8)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
-    [ComImport, Guid("31017AE8-0281-9A38-AEB4-0000E80C11B9"), TypeLibType(0x1040)]
+    [ComImport, Guid("31017AE8-0281-9A38-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CtaTaskModSaveMod : sggComLib.ITask
     {
         [DispId(2000)]
@@ -106,10 +106,7 @@ namespace WGestCom
         sggComLib.Table Params { [DispId(0x3e8)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
-    /// <summary>
-    /// The (short) cast and the plain int literal elsewhere give the same flag value, 0x1040.
-    /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("31017AE8-0181-9A42-AEB4-0000E80C11B9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0181-9A42-AEB4-0000E80C11B9")]
     public interface CtaTaskOvdCaptureDelete : sggComLib.ITask
     {
         [DispId(2000)]
@@ -118,7 +115,7 @@ namespace WGestCom
         sggComLib.Table Params { [DispId(0x3e8)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
-    [ComImport, TypeLibType(0x1040), Guid("31017AE8-0081-9A42-AEB4-0000E80C11B9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0081-9A42-AEB4-0000E80C11B9")]
     public interface CtaTaskOvdCaptureList : sggComLib.ITask
     {
         [DispId(2000)]
@@ -127,7 +124,7 @@ namespace WGestCom
         sggComLib.Table Params { [DispId(0x3e8)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
-    [ComImport, TypeLibType(0x1040), Guid("31017AE8-0201-9A2A-AEB4-0000E80C11B9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0201-9A2A-AEB4-0000E80C11B9")]
     public interface CtaTaskMopDelMop : sggComLib.ITask
     {
         [DispId(2000)]
@@ -136,7 +133,7 @@ namespace WGestCom
         sggComLib.Table Params { [DispId(0x3e8)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
-    [ComImport, TypeLibType(0x1040), Guid("31017AE8-0101-9A2A-AEB4-0000E80C11B9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0101-9A2A-AEB4-0000E80C11B9")]
     public interface CtaTaskMopNewMop : sggComLib.ITask
     {
         [DispId(2000)]
@@ -151,7 +148,7 @@ namespace WGestCom
     /// In this interface DispId 0 belongs to fldMode, so the default member differs from the Mod
     /// tasks.
     /// </summary>
-    [ComImport, Guid("31017AE8-0181-9A2A-AEB4-0000E80C11B9"), TypeLibType(0x1040), DefaultMember("fldMode")]
+    [ComImport, Guid("31017AE8-0181-9A2A-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("fldMode")]
     public interface CtaTaskMopOpenMop : sggComLib.ITask
     {
         [DispId(2000)]
@@ -176,7 +173,7 @@ namespace WGestCom
     /// The GUID differs from CtaTaskMopOpenMop only in its second group, so each GUID must be
     /// copied exactly.
     /// </summary>
-    [ComImport, Guid("31017AE8-0301-9A2A-AEB4-0000E80C11B9"), DefaultMember("fldMode"), TypeLibType(0x1040)]
+    [ComImport, Guid("31017AE8-0301-9A2A-AEB4-0000E80C11B9"), DefaultMember("fldMode"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CtaTaskMopPickMop : sggComLib.ITask
     {
         [DispId(2000)]
@@ -189,7 +186,7 @@ namespace WGestCom
         sggComLib.Table Params { [DispId(0x3e8)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
-    [ComImport, Guid("31017AE8-0281-9A2A-AEB4-0000E80C11B9"), TypeLibType(0x1040)]
+    [ComImport, Guid("31017AE8-0281-9A2A-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CtaTaskMopAutoFill : sggComLib.ITask
     {
         [DispId(2000)]
@@ -198,7 +195,7 @@ namespace WGestCom
         sggComLib.Table Params { [DispId(0x3e8)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
-    [ComImport, Guid("31017AE8-0081-9A2A-AEB4-0000E80C11B9"), TypeLibType(0x1040)]
+    [ComImport, Guid("31017AE8-0081-9A2A-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CtaTaskMopListMop : sggComLib.ITask
     {
         [DispId(2000)]
@@ -210,7 +207,7 @@ namespace WGestCom
     /// <summary>
     /// In this task fldRwMode takes DispId 0, making the string property the default member.
     /// </summary>
-    [ComImport, DefaultMember("fldRwMode"), TypeLibType((short) 0x1040), Guid("31017AE8-0101-9A29-AEB4-0000E80C11B9")]
+    [ComImport, DefaultMember("fldRwMode"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0101-9A29-AEB4-0000E80C11B9")]
     public interface CtaTaskParCompt : sggComLib.ITask
     {
         [DispId(2000)]

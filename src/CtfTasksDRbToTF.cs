@@ -14,7 +14,7 @@ namespace WGestCom
     /// </summary>
     [Guid("31017AE8-0080-CF0D-AEB4-0000E80C11B9")]
     [ComImport]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("fldSrcFsa")]
     public interface CtfTaskDRbRebuild : sggComLib.ITask
     {
@@ -236,7 +236,7 @@ namespace WGestCom
     /// </summary>
     [Guid("31017AE8-0100-CF0E-AEB4-0000E80C11B9")]
     [ComImport]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("fldDoNotAsk")]
     public interface CtfTaskPrintHexEdit : sggComLib.ITask
     {
@@ -287,7 +287,7 @@ namespace WGestCom
     /// <summary>
     /// Attribute order has no effect here; only the values matter.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0080-CF0E-AEB4-0000E80C11B9")]
     [DefaultMember("fldDoNotAsk")]
     [ComImport]
@@ -338,7 +338,7 @@ namespace WGestCom
     /// reached through the Params table.
     /// </summary>
     [Guid("31017AE8-0180-CF09-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface CtfTaskTFImportExtEda : sggComLib.ITask
     {
@@ -361,7 +361,7 @@ namespace WGestCom
     /// </summary>
     [Guid("31017AE8-0100-CF09-AEB4-0000E80C11B9")]
     [ComImport]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CtfTaskTFTDescEdit : sggComLib.ITask
     {
         [DispId(1000)]
@@ -380,7 +380,7 @@ namespace WGestCom
 
     [Guid("31017AE8-0080-CF09-AEB4-0000E80C11B9")]
     [ComImport]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CtfTaskTFTableEdit : sggComLib.ITask
     {
         [DispId(1000)]
@@ -463,7 +463,7 @@ namespace WGestCom
     /// called.
     /// </summary>
     [Guid("31017AE8-0200-CF09-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface CtfTaskTFVerifAllEda : sggComLib.ITask
     {

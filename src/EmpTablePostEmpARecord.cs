@@ -8,7 +8,7 @@ namespace WGestCom {
     /// the COM side. The Guid and DispIds must match the type library exactly, because late-bound
     /// callers dispatch by these numbers, not by name.
     /// </summary>
-    [ComImport, Guid("36017AE8-0001-4822-AEB4-0000E80C11B9"), TypeLibType((short)0x1040)]
+    [ComImport, Guid("36017AE8-0001-4822-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface EmpTablePostEmpARecord {
         /// <summary>
         /// DispIds run 1 to 41 without gaps; inserting or renumbering a member would shift every

@@ -10,7 +10,7 @@ namespace WGestCom {
     /// every task here; other members use small DispIds.
     /// </summary>
     [ComImport, Guid("31017AE8-0381-4821-AEB4-0000E80C11B9"), DefaultMember("fldCode")]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface EmpTaskPostEmpAccounting : ITask {
         [DispId(1000)]
         Table Params {

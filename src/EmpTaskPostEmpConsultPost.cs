@@ -6,10 +6,9 @@ using sggComLib;
 
 namespace WGestCom {
 	/// <summary>
-	/// Task that consults loan postings. 4160 is the same TypeLibType flag value as 0x1040 on the
-	/// other interfaces.
+	/// Task that consults loan postings.
 	/// </summary>
-	[ComImport, Guid("31017AE8-0481-4821-AEB4-0000E80C11B9"), DefaultMember("fldCode"), TypeLibType((short)4160)]
+	[ComImport, Guid("31017AE8-0481-4821-AEB4-0000E80C11B9"), DefaultMember("fldCode"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface EmpTaskPostEmpConsultPost : ITask {
 		[DispId(1000)]
 		Table Params {

@@ -7,7 +7,7 @@ namespace WGestCom {
     /// Task that deletes loans. It has no DefaultMember and no settable fields, so any input goes
     /// through the Params table.
     /// </summary>
-    [ComImport, Guid("31017AE8-0201-4821-AEB4-0000E80C11B9"), TypeLibType((short)0x1040)]
+    [ComImport, Guid("31017AE8-0201-4821-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface EmpTaskPostEmpDelPostEmp : ITask {
         [DispId(1000)]
         Table Params {

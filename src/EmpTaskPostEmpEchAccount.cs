@@ -8,7 +8,7 @@ namespace WGestCom {
     /// <summary>
     /// Task that posts a loan schedule to the accounts, selected by the code at DispId 0.
     /// </summary>
-    [ComImport, Guid("31017AE8-0401-4821-AEB4-0000E80C11B9"), DefaultMember("fldCode"), TypeLibType((short)0x1040)]
+    [ComImport, Guid("31017AE8-0401-4821-AEB4-0000E80C11B9"), DefaultMember("fldCode"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface EmpTaskPostEmpEchAccount : ITask {
         [DispId(1000)]
         Table Params {

@@ -7,7 +7,7 @@ namespace WGestCom {
     /// <summary>
     /// Task that lists loans. Its only inputs are the shared Params table and Run.
     /// </summary>
-    [ComImport, Guid("31017AE8-0081-4821-AEB4-0000E80C11B9"), TypeLibType((short)0x1040)]
+    [ComImport, Guid("31017AE8-0081-4821-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface EmpTaskPostEmpListPostEmp : ITask {
         [DispId(1000)]
         Table Params {

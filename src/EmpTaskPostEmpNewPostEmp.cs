@@ -8,7 +8,7 @@ namespace WGestCom {
     /// Task that creates a loan. The DispIds for its flags skip 8, so keep the listed numbers as
     /// they are.
     /// </summary>
-    [ComImport, Guid("31017AE8-0101-4821-AEB4-0000E80C11B9"), TypeLibType((short)0x1040)]
+    [ComImport, Guid("31017AE8-0101-4821-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface EmpTaskPostEmpNewPostEmp : ITask {
         [DispId(1000)]
         Table Params {

@@ -8,7 +8,7 @@ namespace WGestCom {
 	/// Task that creates a loan simulation and exposes only the simulation flag beyond the shared
 	/// members.
 	/// </summary>
-	[ComImport, Guid("31017AE8-0301-4821-AEB4-0000E80C11B9"), TypeLibType((short)0x1040)]
+	[ComImport, Guid("31017AE8-0301-4821-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface EmpTaskPostEmpNewSimul : ITask {
 		[DispId(1000)]
 		Table Params {

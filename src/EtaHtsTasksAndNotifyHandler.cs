@@ -13,7 +13,7 @@ namespace WGestCom
     /// either through the vtable or through IDispatch with the DispIds below, so both views must
     /// stay in step.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0E81-2CC9-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface EtaTaskRepSyncShare : sggComLib.ITask
@@ -91,7 +91,7 @@ namespace WGestCom
         }
     }
 
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0701-2CC9-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface EtaTaskRepUpdCatatog : sggComLib.ITask
@@ -111,7 +111,7 @@ namespace WGestCom
         void Run();
     }
 
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0881-2CC9-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface EtaTaskRepVerif : sggComLib.ITask
@@ -175,7 +175,7 @@ namespace WGestCom
         }
     }
     
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0281-2CCA-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface EtaTaskXimpDel : sggComLib.ITask
@@ -213,7 +213,7 @@ namespace WGestCom
         }
     }
     
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0081-2CCA-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface EtaTaskXimpDirDisplay : sggComLib.ITask
@@ -250,7 +250,7 @@ namespace WGestCom
     /// object without a member name resolves to this property.
     /// </summary>
     [DefaultMember("fldOpenPath")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0301-2CCA-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface EtaTaskXimpExec : sggComLib.ITask
@@ -328,7 +328,7 @@ namespace WGestCom
         }
     }
     
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0101-2CCA-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface EtaTaskXimpNew : sggComLib.ITask
@@ -365,7 +365,7 @@ namespace WGestCom
     /// step if either is renamed.
     /// </summary>
     [DefaultMember("fldOpenPath")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0181-2CCA-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface EtaTaskXimpOpen : sggComLib.ITask
@@ -456,7 +456,7 @@ namespace WGestCom
         }
     }
     
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0081-A1FA-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface HtsTaskEdPilUpDt : sggComLib.ITask
@@ -494,7 +494,7 @@ namespace WGestCom
     /// </summary>
     [Guid("31017AE8-0101-A1FA-AEB4-0000E80C11B9")]
     [DefaultMember("fldRepName")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface HtsTaskEdPilView : sggComLib.ITask
     {
@@ -532,7 +532,7 @@ namespace WGestCom
     /// Params table.
     /// </summary>
     [Guid("31017AE8-0101-A1F9-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface HtsTaskMainChooseDevice : sggComLib.ITask
     {
@@ -552,7 +552,7 @@ namespace WGestCom
     }
     
     [Guid("31017AE8-0281-A1F9-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface HtsTaskMainDoSync : sggComLib.ITask
     {
@@ -602,7 +602,7 @@ namespace WGestCom
     }
     
     [Guid("31017AE8-0181-A1F9-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface HtsTaskMainEditProperty : sggComLib.ITask
     {
@@ -622,7 +622,7 @@ namespace WGestCom
     }
     
     [Guid("31017AE8-0201-A1F9-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface HtsTaskMainRemoveSync : sggComLib.ITask
     {
@@ -646,7 +646,7 @@ namespace WGestCom
     /// is DispId 1.
     /// </summary>
     [Guid("31017AE8-0081-A1F9-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("fldRwMode")]
     [ComImport()]
     public interface HtsTaskMainSettings : sggComLib.ITask

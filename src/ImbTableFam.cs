@@ -11,7 +11,7 @@ namespace WGestCom {
   /// </summary>
   [System.Runtime.InteropServices.GuidAttribute("30017AE8-0001-3C6B-AEB4-0000E80C11B9")]
   [System.Runtime.InteropServices.ComImportAttribute()]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   public interface ImbTableFam : sggComLib.ITable {
     
     /// <summary>
@@ -21,7 +21,7 @@ namespace WGestCom {
     [System.Runtime.InteropServices.DispIdAttribute(-4)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshal" +
         "er, CustomMarshalers, " + "Version=2.0.0.0, " + "Culture=neutral, " + "PublicKeyToken=b03f5f7f11d50a3a")]
-    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+    [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
     new System.Collections.IEnumerator GetEnumerator();
     
     /// <summary>

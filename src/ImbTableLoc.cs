@@ -5,7 +5,7 @@ namespace WGestCom {
     [
         System.Runtime.InteropServices.ComImport,
         System.Runtime.InteropServices.Guid("30017AE8-0001-3C71-AEB4-0000E80C11B9"),
-        System.Runtime.InteropServices.TypeLibType((short)4160)
+        System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)
     ]
     public interface ImbTableLoc : sggComLib.ITable {
         //
@@ -15,7 +15,7 @@ namespace WGestCom {
         // Renvoie :
         //     An System.Collections.IEnumerator object that can be used to iterate through
         //     the collection.
-        [System.Runtime.InteropServices.TypeLibFunc((short)1)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.InteropServices.DispId(-4)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
@@ -157,7 +157,7 @@ namespace WGestCom {
         /// <param name="Ligne">Ligne dans le tableau (si nécessaire)</param>
         /// <param name="Col">Colonne dans le tableau (si nécessaire)</param>
         [System.Runtime.InteropServices.DispId(2008)]
-        void ClearVal([System.Runtime.InteropServices.In] int FieldId, [System.Runtime.InteropServices.In] int Ligne = (int)0, [System.Runtime.InteropServices.In] int Col = (int)0);
+        void ClearVal([System.Runtime.InteropServices.In] int FieldId, [System.Runtime.InteropServices.In] int Ligne = 0, [System.Runtime.InteropServices.In] int Col = 0);
         /// <summary>
         /// RAZ de toute la ligne courante
         /// </summary>
@@ -350,7 +350,7 @@ namespace WGestCom {
     /// </summary>
     [
         System.Runtime.InteropServices.ComImport,
-        System.Runtime.InteropServices.TypeLibType((short)4160),
+        System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable),
         System.Runtime.InteropServices.Guid("36017AE8-0001-3C71-AEB4-0000E80C11B9")
     ]
     public interface ImbTableLocRecord {

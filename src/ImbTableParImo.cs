@@ -11,7 +11,7 @@ namespace WGestCom
     /// as the type library declares them. A changed value binds calls to a different member, or to
     /// none, and fails only at run time.
     /// </summary>
-    [Guid("30017AE8-0001-3C6C-AEB4-0000E80C11B9"), TypeLibType((short) 0x1040)]
+    [Guid("30017AE8-0001-3C6C-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ImbTableParImo : sggComLib.ITable
     {
@@ -20,7 +20,7 @@ namespace WGestCom
         /// enumerator. The custom marshaler wraps the returned IEnumVARIANT as an IEnumerator.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
@@ -254,7 +254,7 @@ namespace WGestCom
     /// there, 13 here). If a field is added or reordered on one interface, the matching DispIds on
     /// both must be kept in line with the type library.
     /// </summary>
-    [Guid("36017AE8-0001-3C6C-AEB4-0000E80C11B9"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("36017AE8-0001-3C6C-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ImbTableParImoRecord
     {
         /// <summary>

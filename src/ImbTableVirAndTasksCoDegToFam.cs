@@ -8,7 +8,7 @@ namespace WGestCom
     /// or inserting members silently calls the wrong native function.
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("30017AE8-0001-3C6F-AEB4-0000E80C11B9")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface ImbTableVir : global::sggComLib.ITable
     {
@@ -22,7 +22,7 @@ namespace WGestCom
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         new global::System.Collections.IEnumerator GetEnumerator();
         
         [global::System.Runtime.InteropServices.DispIdAttribute(1001)]
@@ -434,7 +434,7 @@ namespace WGestCom
     /// interfaces.
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("36017AE8-0001-3C6F-AEB4-0000E80C11B9")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface ImbTableVirRecord
     {
@@ -496,7 +496,7 @@ namespace WGestCom
     /// to fill the Params table first and then call Run.
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("31017AE8-0201-3C6C-AEB4-0000E80C11B9")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface ImbTaskCoDegDelCoDeg : global::sggComLib.ITask
     {
@@ -516,7 +516,7 @@ namespace WGestCom
     }
     
     [global::System.Runtime.InteropServices.GuidAttribute("31017AE8-0081-3C6C-AEB4-0000E80C11B9")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface ImbTaskCoDegListCoDeg : global::sggComLib.ITask
     {
@@ -536,7 +536,7 @@ namespace WGestCom
     }
     
     [global::System.Runtime.InteropServices.GuidAttribute("31017AE8-0101-3C6C-AEB4-0000E80C11B9")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface ImbTaskCoDegNewCoDeg : global::sggComLib.ITask
     {
@@ -561,7 +561,7 @@ namespace WGestCom
     /// unassigned.
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("31017AE8-0181-3C6C-AEB4-0000E80C11B9")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Reflection.DefaultMemberAttribute("fldOrdre")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface ImbTaskCoDegOpenCoDeg : global::sggComLib.ITask
@@ -628,7 +628,7 @@ namespace WGestCom
     /// before Run is called.
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("31017AE8-0081-3C72-AEB4-0000E80C11B9")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface ImbTaskComptaGenEcDot : global::sggComLib.ITask
     {
@@ -648,7 +648,7 @@ namespace WGestCom
     }
     
     [global::System.Runtime.InteropServices.GuidAttribute("31017AE8-0201-3C6B-AEB4-0000E80C11B9")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface ImbTaskFamDelFam : global::sggComLib.ITask
     {
@@ -668,7 +668,7 @@ namespace WGestCom
     }
     
     [global::System.Runtime.InteropServices.GuidAttribute("31017AE8-0081-3C6B-AEB4-0000E80C11B9")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface ImbTaskFamListFam : global::sggComLib.ITask
     {

@@ -14,7 +14,7 @@ namespace WGestCom
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("31017AE8-0181-3C69-AEB4-0000E80C11B9")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMemberAttribute("fldCode")]
     public interface ImbTaskImoOpenImo : sggComLib.ITask
     {
@@ -177,7 +177,7 @@ namespace WGestCom
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("31017AE8-0481-3C69-AEB4-0000E80C11B9")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ImbTaskImoRempOto : sggComLib.ITask
     {
         
@@ -201,7 +201,7 @@ namespace WGestCom
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("31017AE8-0501-3C69-AEB4-0000E80C11B9")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMemberAttribute("fldCode")]
     public interface ImbTaskImoRevImo : sggComLib.ITask
     {
@@ -263,7 +263,7 @@ namespace WGestCom
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("31017AE8-0581-3C69-AEB4-0000E80C11B9")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMemberAttribute("fldCode")]
     public interface ImbTaskImoDecImo : sggComLib.ITask
     {
@@ -340,7 +340,7 @@ namespace WGestCom
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("31017AE8-0201-3C69-AEB4-0000E80C11B9")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ImbTaskImoDelImo : sggComLib.ITask
     {
         
@@ -364,7 +364,7 @@ namespace WGestCom
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("31017AE8-0281-3C69-AEB4-0000E80C11B9")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ImbTaskImoCalImo : sggComLib.ITask
     {
         
@@ -412,7 +412,7 @@ namespace WGestCom
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("31017AE8-0381-3C69-AEB4-0000E80C11B9")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMemberAttribute("fldCode")]
     public interface ImbTaskImoCompt : sggComLib.ITask
     {
@@ -463,7 +463,7 @@ namespace WGestCom
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("31017AE8-0681-3C69-AEB4-0000E80C11B9")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMemberAttribute("fldCode")]
     public interface ImbTaskImoAcquiCreBail : sggComLib.ITask
     {
@@ -550,7 +550,7 @@ namespace WGestCom
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("31017AE8-0101-3C69-AEB4-0000E80C11B9")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ImbTaskImoNewImo : sggComLib.ITask
     {
         
@@ -584,7 +584,7 @@ namespace WGestCom
     
     [ComImportAttribute()]
     [GuidAttribute("31017AE8-0081-3C69-AEB4-0000E80C11B9")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ImbTaskImoListImo : sggComLib.ITask
     {
         
@@ -608,7 +608,7 @@ namespace WGestCom
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("31017AE8-0101-3C6B-AEB4-0000E80C11B9")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ImbTaskFamNewFam : sggComLib.ITask
     {
         
@@ -628,7 +628,7 @@ namespace WGestCom
     
     [ComImportAttribute()]
     [GuidAttribute("31017AE8-0181-3C6B-AEB4-0000E80C11B9")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMemberAttribute("fldCode")]
     public interface ImbTaskFamOpenFam : sggComLib.ITask
     {
@@ -694,7 +694,7 @@ namespace WGestCom
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("31017AE8-0281-3C6B-AEB4-0000E80C11B9")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ImbTaskFamRempOto : sggComLib.ITask
     {
         

@@ -10,7 +10,7 @@ namespace WGestCom
     /// the vtable or through IDispatch, so both the member order and the DispIds below must match
     /// the registered type library.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-023D-18A1-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface OvdTaskOvdAddLinkedDoc : sggComLib.ITask
@@ -74,7 +74,7 @@ namespace WGestCom
         }
     }
     
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-01BD-18A1-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface OvdTaskOvdCloudLinkedDocs : sggComLib.ITask
@@ -105,7 +105,7 @@ namespace WGestCom
         }
     }
     
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-013D-18A1-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface OvdTaskOvdCnx : sggComLib.ITask
@@ -138,7 +138,7 @@ namespace WGestCom
         }
     }
     
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-043D-18A1-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface OvdTaskOvdDelDirLinkedDoc : sggComLib.ITask
@@ -169,7 +169,7 @@ namespace WGestCom
         }
     }
     
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-02BD-18A1-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface OvdTaskOvdDeleteLinkedDoc : sggComLib.ITask
@@ -210,7 +210,7 @@ namespace WGestCom
         }
     }
     
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-03BD-18A1-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface OvdTaskOvdLocalLinkedDocs : sggComLib.ITask
@@ -241,7 +241,7 @@ namespace WGestCom
         }
     }
     
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-033D-18A1-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface OvdTaskOvdOpenLinkedDoc : sggComLib.ITask
@@ -282,7 +282,7 @@ namespace WGestCom
         }
     }
     
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-00BD-18A1-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface OvdTaskOvdSync : sggComLib.ITask
@@ -333,7 +333,7 @@ namespace WGestCom
     /// This GUID and the other Rbq interfaces share a GUID pattern distinct from the Ovd ones. Each
     /// GUID must still match exactly the interface ID registered for that task.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0301-D4C1-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface RbqTaskRemBqAnnulRemise : sggComLib.ITask
@@ -393,7 +393,7 @@ namespace WGestCom
         }
     }
     
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0201-D4C1-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface RbqTaskRemBqBordRemBq : sggComLib.ITask
@@ -521,7 +521,7 @@ namespace WGestCom
     /// Because of that, its vtable layout differs from the other slip interface even though the two
     /// share fields.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0401-D4C1-AEB4-0000E80C11B9")]
     [ComImport()]
     public interface RbqTaskRemBqBordRemMag : sggComLib.ITask

@@ -11,7 +11,7 @@ namespace WGestCom
     /// <para>IID: {31017AE8-0181-8E71-AEB4-0000E80C11B9}</para>
     /// <para>Type: ITask</para>
     /// </remarks>
-    [TypeLibType(((short) 4160))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0181-8E71-AEB4-0000E80C11B9")]
     [ComImport]
     public interface TrfTaskTskImpEc : sggComLib.ITask

@@ -12,7 +12,7 @@ namespace WGestCom
     /// <para>IID: {30017AE8-0001-B199-AEB4-0000E80C11B9}</para>
     /// <para>Type: ITable</para>
     /// </remarks>
-    [TypeLibType(((short) 4160))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("30017AE8-0001-B199-AEB4-0000E80C11B9")]
     [ComImport]
     public interface TsoTableTsoPrev : sggComLib.ITable
@@ -21,7 +21,7 @@ namespace WGestCom
         /// DispId -4 is DISPID_NEWENUM; the custom marshaler wraps IEnumVARIANT so foreach works
         /// over the table.
         /// </summary>
-        [TypeLibFunc(((short) 1))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

@@ -10,7 +10,7 @@ namespace WGestCom
     /// <remarks>
     /// <para>IID: {36017AE8-0001-B199-AEB4-0000E80C11B9}</para>
     /// </remarks>
-    [Guid("36017AE8-0001-B199-AEB4-0000E80C11B9"), TypeLibType(((short) 4160)), ComImport]
+    [Guid("36017AE8-0001-B199-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface TsoTableTsoPrevRecord
     {
         /// <summary>

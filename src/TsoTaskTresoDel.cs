@@ -10,7 +10,7 @@ namespace WGestCom
     /// <remarks>
     /// <para>IID: {31017AE8-0281-B199-AEB4-0000E80C11B9}</para>
     /// </remarks>
-    [TypeLibType(((short) 4160))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0281-B199-AEB4-0000E80C11B9")]
     [ComImport]
     public interface TsoTaskTresoDel : sggComLib.ITask

@@ -11,7 +11,7 @@ namespace WGestCom
     /// Each treasury task interface inherits sggComLib.ITask and takes its parameters through
     /// Params (DispId 0x3e8) and Run (DispId 0x7d0). Set the task fields before calling Run.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("31017AE8-0081-B199-AEB4-0000E80C11B9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0081-B199-AEB4-0000E80C11B9")]
     public interface TsoTaskTresoList : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -21,7 +21,7 @@ namespace WGestCom
         void Run();
     }
 
-    [ComImport, Guid("31017AE8-0101-B199-AEB4-0000E80C11B9"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("31017AE8-0101-B199-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface TsoTaskTresoNew : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -57,7 +57,7 @@ namespace WGestCom
     /// DefaultMember makes fldMode the member used when the object is read without naming one,
     /// because fldMode is DispId 0.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("31017AE8-0201-B199-AEB4-0000E80C11B9"), DefaultMember("fldMode")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0201-B199-AEB4-0000E80C11B9"), DefaultMember("fldMode")]
     public interface TsoTaskTresoOpen : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -87,7 +87,7 @@ namespace WGestCom
     /// SwapDn and SwapUp share the same shape. Only the GUID decides which task the server runs, so
     /// the two GUIDs must never be swapped.
     /// </summary>
-    [TypeLibType((short) 0x1040), Guid("31017AE8-0381-B199-AEB4-0000E80C11B9"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0381-B199-AEB4-0000E80C11B9"), ComImport]
     public interface TsoTaskTresoSwapDn : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -97,7 +97,7 @@ namespace WGestCom
         void Run();
     }
 
-    [Guid("31017AE8-0301-B199-AEB4-0000E80C11B9"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("31017AE8-0301-B199-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface TsoTaskTresoSwapUp : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -178,10 +178,10 @@ namespace WGestCom
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern sggComLib.Verif CreateVerif();
         /// <summary>
-        /// TypeLibFunc 0x40 hides this member from type browsers. Result is passed by reference and
+        /// TypeLibFuncFlags.FHidden hides this member from type browsers. Result is passed by reference and
         /// the server can overwrite it, so give it an initialised int.
         /// </summary>
-        [DispId(0x7cf), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x7cf), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void HandleLowCom([In] int Selector, [In, MarshalAs(UnmanagedType.Interface)] sggComLib.IStream pBuffer, [In, MarshalAs(UnmanagedType.IUnknown)] object pChannel, [In, Out] ref int Result);
         /// <summary>
         /// bNet is passed straight to the server. The result is a Table that the caller enumerates

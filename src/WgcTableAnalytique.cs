@@ -11,14 +11,14 @@ namespace WGestCom
     /// COM import of a dual interface: the GUID must match the registered type library, and members
     /// are dispatched by DispId, so never renumber or reorder DispIds.
     /// </summary>
-    [Guid("33017AE8-0001-7AEE-AEB4-0000E80C11B9"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("33017AE8-0001-7AEE-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTableAnalytique : ITable
     {
         /// <summary>
         /// DispId -4 is the standard enumerator slot; the marshaler turns the native IEnumVARIANT
         /// into an IEnumerator so foreach works over the table.
         /// </summary>
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
 

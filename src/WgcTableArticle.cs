@@ -7,11 +7,11 @@ namespace WGestCom
 
     /// <summary>
     /// The runtime binds this interface to the COM object through this GUID, so it must stay equal
-    /// to the interface identifier the server registers. TypeLibType(4160) is 0x1040, the
+    /// to the interface identifier the server registers. TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable) is 0x1040, the
     /// FDispatchable and FDual flags. The interface can therefore be called through its vtable or
     /// late-bound through IDispatch, and both paths must stay valid.
     /// </summary>
-    [ComImport, Guid("30017AE8-0001-7AEA-AEB4-0000E80C11B9"), TypeLibType(4160)]
+    [ComImport, Guid("30017AE8-0001-7AEA-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTableArticle : sggComLib.ITable
     {
         /// <summary>
@@ -20,7 +20,7 @@ namespace WGestCom
         /// slots. The new keyword hides ITable.GetEnumerator so this declaration owns the slot at
         /// this position.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
 

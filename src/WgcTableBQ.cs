@@ -12,7 +12,7 @@ namespace WGestCom
 	/// every later slot and calls the wrong native method.
 	/// </summary>
 	[Guid("30017AE8-0001-7B06-AEB4-0000E80C11B9")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface WgcTableBQ : sggComLib.ITable
 	{
@@ -23,7 +23,7 @@ namespace WGestCom
 		/// slot is used.
 		/// </summary>
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();

@@ -55,7 +55,7 @@ public interface WgcTableCategArticle : sggComLib.ITable
     /// IEnumVARIANT so that foreach works on this table.
     /// </summary>
     [DispId(-4)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     new System.Collections.IEnumerator GetEnumerator();
 

@@ -9,12 +9,12 @@ namespace WGestCom {
     /// same members can also be reached late-bound through IDispatch by their DispIds.
     /// </summary>
     [Guid("30017AE8-0001-7AEB-AEB4-0000E80C11B9")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface WgcTableCli : sggComLib.ITable {
         
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         System.Collections.IEnumerator GetEnumerator();

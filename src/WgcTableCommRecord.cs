@@ -9,7 +9,7 @@ namespace WGestCom
 	/// the type library.
 	/// </summary>
 	[Guid("36017AE8-0001-7B35-AEB4-0000E80C11B9")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface WgcTableCommRecord
 	{

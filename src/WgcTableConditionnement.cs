@@ -13,7 +13,7 @@ namespace WGestCom
 	/// calls the wrong slot.
 	/// </summary>
 	[Guid("33017AE8-0001-7AF3-AEB4-0000E80C11B9")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface WgcTableConditionnement : ITable
 	{
@@ -23,7 +23,7 @@ namespace WGestCom
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		IEnumerator GetEnumerator();
 

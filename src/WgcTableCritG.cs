@@ -15,7 +15,7 @@ namespace WGestCom
         /// DispId -4 is the COM enumeration slot; the custom marshaler wraps the returned
         /// IEnumVARIANT so foreach works over the table from .NET code.
         /// </summary>
-        [DispId(-4), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
         [DispId(1001)]
         int TableId { [DispId(1001), MethodImpl(MethodImplOptions.InternalCall)] get; }

@@ -9,7 +9,7 @@ namespace WGestCom
   ///COM interface for the FamAffr table, extending ITable
   ///</summary>
   [ComImport()]
-  [TypeLibType(((short)(4160)))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [Guid("33017AE8-0001-7AFE-AEB4-0000E80C11B9")]
   public interface WgcTableFamAffr : sggComLib.ITable
   {
@@ -26,7 +26,7 @@ namespace WGestCom
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariant"+
         "Marshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b"+
         "03f5f7f11d50a3a")]
-    [TypeLibFunc(((short)(1)))]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     System.Collections.IEnumerator GetEnumerator();
     
     /// <summary>

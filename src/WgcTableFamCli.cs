@@ -11,14 +11,14 @@ namespace WGestCom
     /// (4096) and Dual (64) flags, so members are reachable both through the vtable and through
     /// IDispatch.
     /// </summary>
-    [ComImport, Guid("33017AE8-0001-7AED-AEB4-0000E80C11B9"), TypeLibType((short) 4160)]
+    [ComImport, Guid("33017AE8-0001-7AED-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTableFamCli : sggComLib.ITable
     {
         /// <summary>
         /// DispId -4 is DISPID_NEWENUM; the custom marshaler turns the COM IEnumVARIANT into an
         /// IEnumerator so callers can use foreach over the table.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc((short) 1)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(1001)]
         int TableId { [MethodImpl(MethodImplOptions.InternalCall), DispId(1001)] get; }

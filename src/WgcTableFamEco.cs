@@ -10,14 +10,14 @@ namespace WGestCom
     /// vtable layout, so members must not be reordered, inserted or removed, and each DispId must
     /// match the type library.
     /// </summary>
-    [Guid("33017AE8-0001-7AFC-AEB4-0000E80C11B9"), ComImport, TypeLibType(4160)]
+    [Guid("33017AE8-0001-7AFC-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTableFamEco : sggComLib.ITable
     {
         /// <summary>
         /// DispId -4 is the standard DISPID_NEWENUM; the custom marshaler wraps the returned
         /// IEnumVARIANT so foreach works from .NET.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
 

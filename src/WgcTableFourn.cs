@@ -11,7 +11,7 @@ namespace WGestCom
     /// interface exactly; TypeLibType 0x1040 marks it as a dispatch-capable dual interface, so
     /// every member is reached through its DispId rather than by vtable position alone.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("30017AE8-0001-7AEF-AEB4-0000E80C11B9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("30017AE8-0001-7AEF-AEB4-0000E80C11B9")]
     public interface WgcTableFourn : ITable
     {
         /// <summary>
@@ -19,7 +19,7 @@ namespace WGestCom
         /// marshaler turns the returned IEnumVARIANT into a .NET IEnumerator, and removing it would
         /// break enumeration from managed code.
         /// </summary>
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         /// <summary>

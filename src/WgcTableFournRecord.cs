@@ -7,7 +7,7 @@ namespace WGestCom
     /// Interface générée à partir de la classe : WGestCom.WgcTableFournRecord
     /// </summary>
     [ComImport]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("36017AE8-0001-7AEF-AEB4-0000E80C11B9")]
     public interface WgcTableFournRecord
     {

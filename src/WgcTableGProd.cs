@@ -7,7 +7,7 @@ namespace WGestCom
     /// therefore go through the vtable or through IDispatch by DispId, and both paths have to stay
     /// in step with the native type library.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("30017AE8-0001-7B23-AEB4-0000E80C11B9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface WgcTableGProd : sggComLib.ITable
@@ -22,7 +22,7 @@ namespace WGestCom
             "stomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3" +
             "a")]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         new System.Collections.IEnumerator GetEnumerator();
         
         /// <summary>

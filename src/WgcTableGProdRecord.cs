@@ -9,7 +9,7 @@ namespace WGestCom
     /// IDispatch by DispId, so DispIds must match the component's type library and must not be
     /// renumbered. TypeLibType 0x1040 marks it dispatchable and dual.
     /// </summary>
-    [ComImport, Guid("36017AE8-0001-7B23-AEB4-0000E80C11B9"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("36017AE8-0001-7B23-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTableGProdRecord
     {
         [DispId(1)]

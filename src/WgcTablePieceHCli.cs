@@ -10,13 +10,13 @@ namespace WGestCom {
     /// </summary>
     [Guid("30017AE8-0001-7AEC-AEB4-0000E80C11B9")]
     [ComImport()]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTablePieceHCli : sggComLib.ITable
     {
         #region Methods and Properties
         /// <summary>
         /// DispId -4 is the standard COM enumerator slot, so late-bound callers such as foreach in
-        /// scripting clients find this method by that number and not by its name. TypeLibFunc(1)
+        /// scripting clients find this method by that number and not by its name. TypeLibFunc(TypeLibFuncFlags.FRestricted)
         /// marks it restricted, which hides it from type-library browsers without removing it from
         /// the dispatch table. The custom marshaler wraps the returned IEnumVARIANT in a managed
         /// IEnumerator. The "new" modifier is needed because the inherited sggComLib.ITable
@@ -24,11 +24,11 @@ namespace WGestCom {
         /// this interface.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
         /// <summary>
-        /// The Guid, ComImport and TypeLibType(4160) on the interface must match the registered
+        /// The Guid, ComImport and TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable) on the interface must match the registered
         /// type library exactly. 4160 is FDispatchable plus FDual (4096 + 64), so members can be
         /// reached either through the vtable or through IDispatch by DispId. Each DispId from here
         /// down is part of the binary contract. Renumbering, reordering or reusing one breaks

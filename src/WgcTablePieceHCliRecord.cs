@@ -12,7 +12,7 @@ namespace WGestCom
     /// is copied from the type library's flags and should change only with it.
     /// </summary>
     [ComImport]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("36017AE8-0001-7AEC-AEB4-0000E80C11B9")]
     public interface WgcTablePieceHCliRecord
     {

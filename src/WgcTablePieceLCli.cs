@@ -12,7 +12,7 @@ namespace WGestCom
     /// callers can use either binding.
     /// </summary>
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("30017AE8-0001-7AEE-AEB4-0000E80C11B9")]
     public interface WgcTablePieceLCli : sggComLib.ITable
     {
@@ -24,7 +24,7 @@ namespace WGestCom
         /// </summary>
         [DispId(-4)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
         /// <summary>

@@ -18,7 +18,7 @@ namespace WGestCom
 	/// </summary>
 	[Guid("30017AE8-0001-7B33-AEB4-0000E80C11B9")]
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface WgcTableRcvrHisto : sggComLib.ITable
 	{
 		/// <summary>
@@ -28,7 +28,7 @@ namespace WGestCom
 		/// </summary>
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		new IEnumerator GetEnumerator();
 

@@ -175,7 +175,7 @@ namespace WGestCom {
         /// </summary>
         [DispId(2008)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void ClearVal([In()] int FieldId, [In()] int Ligne = (int)(0), [In()] int Col = (int)(0));
+        void ClearVal([In()] int FieldId, [In()] int Ligne = 0, [In()] int Col = 0);
 
         /// <summary>
         /// ClearUD defaults to true when the caller leaves it out.

@@ -10,7 +10,7 @@ namespace WGestCom
     /// match the server's type library exactly; reordering members here is harmless, but changing
     /// an id silently binds to a different member.
     /// </summary>
-    [ComImport, Guid("30017AE8-0001-7B17-AEB4-0000E80C11B9"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("30017AE8-0001-7B17-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTableRegHFou : sggComLib.ITable
     {
         /// <summary>
@@ -18,7 +18,7 @@ namespace WGestCom
         /// enumerator slot, and the custom marshaler turns the returned IEnumVARIANT into a .NET
         /// IEnumerator.
         /// </summary>
-        [DispId(-4), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
 
         [DispId(0x3e9)]

@@ -4,7 +4,7 @@ namespace WGestCom {
     /// the COM object identified by this Guid.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("33017AE8-0001-7AEB-AEB4-0000E80C11B9")]
     public interface WgcTableRegion : sggComLib.ITable {
         
@@ -17,7 +17,7 @@ namespace WGestCom {
             " CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         System.Collections.IEnumerator GetEnumerator();
         
         [System.Runtime.InteropServices.DispIdAttribute(1001)]

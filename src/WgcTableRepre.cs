@@ -15,7 +15,7 @@ namespace WGestCom
     [
         ComImport,
         Guid("30017AE8-0001-7AE9-AEB4-0000E80C11B9"),
-        TypeLibType((short)4160),
+        TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable),
     ]
     public interface WgcTableRepre : sggComLib.ITable
     {
@@ -25,7 +25,7 @@ namespace WGestCom
         /// IEnumerator, which is what lets foreach run over this object.
         /// </summary>
         [DispId(-4)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
 

@@ -6,7 +6,7 @@ namespace WGestCom {
     /// type by the Guid below, so that Guid must stay exactly as it is. No member has a body: every
     /// call goes out to the COM object.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(4160))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("33017AE8-0001-7AEF-AEB4-0000E80C11B9")]
     [System.Runtime.InteropServices.ComImport()]
     public interface WgcTableRisque : sggComLib.ITable {
@@ -19,7 +19,7 @@ namespace WGestCom {
         [System.Runtime.InteropServices.DispId(-4)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers" +
             ", Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [System.Runtime.InteropServices.TypeLibFunc((System.Int16)(1))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
 

@@ -11,7 +11,7 @@ namespace WGestCom
     /// TypeLibType 4160 marks it as dispatchable and dual, so calls go through the DispIds below.
     /// </summary>
     [Guid("30017AE8-0001-7B24-AEB4-0000E80C11B9")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface WgcTableSerieLot : sggComLib.ITable
     {
@@ -20,7 +20,7 @@ namespace WGestCom
         /// as an IEnumerator, which lets foreach walk the table; changing the DispId or the
         /// marshaler breaks that iteration.
         /// </summary>
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
 

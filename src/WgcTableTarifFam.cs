@@ -12,19 +12,19 @@ namespace WGestCom
     /// 0x1040 marks the interface dual and dispatchable, so late-bound callers use the DispId
     /// values instead.
     /// </summary>
-    [Guid("30017AE8-0001-7AF3-AEB4-0000E80C11B9"), TypeLibType(0x1040)]
+    [Guid("30017AE8-0001-7AF3-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface WgcTableTarifFam : sggComLib.ITable
     {
         /// <summary>
-        /// DispId -4 is the standard enumerator id, and TypeLibFunc(1) flags the member as
+        /// DispId -4 is the standard enumerator id, and TypeLibFunc(TypeLibFuncFlags.FRestricted) flags the member as
         /// restricted. The custom marshaler wraps the returned IEnumVARIANT as an IEnumerator so
         /// foreach works on the table. The marshaler is named by its full assembly name, which has
         /// to resolve at run time.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         /// <summary>

@@ -6,19 +6,19 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// TypeLibType(4160) combines the Dispatchable and Dual flags (64 + 4096), so members are reached
+/// TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable) combines the Dispatchable and Dual flags (64 + 4096), so members are reached
 /// by DispId as well as by vtable slot. The order of members must match the COM vtable, so
 /// declarations cannot be reordered.
 /// </summary>
-[ComImport, Guid("33017AE8-0001-7AFD-AEB4-0000E80C11B9"), TypeLibType(4160)]
+[ComImport, Guid("33017AE8-0001-7AFD-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface WgcTableUnit : sggComLib.ITable
 {
     /// <summary>
     /// The custom marshaler wraps the COM IEnumVARIANT behind DispId -4 so foreach works over this
-    /// table from .NET; TypeLibFunc(1) marks it restricted, hidden from late-bound browsing.
+    /// table from .NET; TypeLibFunc(TypeLibFuncFlags.FRestricted) marks it restricted, hidden from late-bound browsing.
     /// </summary>
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
+    [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     System.Collections.IEnumerator GetEnumerator();
     /// <summary>
     /// DispIds mix decimal and hex forms; 1001 equals 0x3e9. Each value must match the server's

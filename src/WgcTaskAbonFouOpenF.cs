@@ -10,7 +10,7 @@ namespace WGestCom
     /// </summary>
     [ComImport]
     [Guid("31017AE8-0101-7AF2-AEB4-0000E80C11B9")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskAbonFouOpenF : sggComLib.ITask
     {
         /// <summary>

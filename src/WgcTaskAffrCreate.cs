@@ -9,7 +9,7 @@ namespace WGestCom
     /// no effect, but the member order does.
     /// </summary>
     [ComImport]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0101-7B13-AEB4-0000E80C11B9")]
     public interface WgcTaskAffrCreate : sggComLib.ITask
     {

@@ -7,7 +7,7 @@ namespace WGestCom
     /// <summary>
     /// Task that deletes a business case. The case to delete can only be given through Params.
     /// </summary>
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [Guid("31017AE8-0201-7B13-AEB4-0000E80C11B9")]
     public interface WgcTaskAffrDelete : sggComLib.ITask

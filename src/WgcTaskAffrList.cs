@@ -9,7 +9,7 @@ namespace WGestCom
     /// Params table.
     /// </summary>
     [Guid("31017AE8-0081-7B13-AEB4-0000E80C11B9")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface WgcTaskAffrList : sggComLib.ITask
     {

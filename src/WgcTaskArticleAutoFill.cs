@@ -8,7 +8,7 @@ namespace WGestCom
     /// Auto-fill task for an article.
     /// </summary>
     [ComImport]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0D01-7AE9-AEB4-0000E80C11B9")]
     public interface WgcTaskArticleAutoFill : sggComLib.ITask
     {

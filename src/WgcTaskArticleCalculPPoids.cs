@@ -7,7 +7,7 @@ namespace WGestCom
     /// <summary>
     /// Task that computes the price by weight for an article. Input comes only through Params.
     /// </summary>
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [Guid("31017AE8-1381-7AE9-AEB4-0000E80C11B9")]
     public interface WgcTaskArticleCalculPPoids : sggComLib.ITask

@@ -9,7 +9,7 @@ namespace WGestCom
     /// </summary>
     [ComImport]
     [Guid("31017AE8-1301-7AE9-AEB4-0000E80C11B9")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskArticleCmdArtRupt : sggComLib.ITask
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -8,7 +8,7 @@ namespace WGestCom
     /// Detail view task for an article, selected by fldCode.
     /// </summary>
     [ComImport]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-1201-7AE9-AEB4-0000E80C11B9")]
     public interface WgcTaskArticleDetPic : sggComLib.ITask
     {

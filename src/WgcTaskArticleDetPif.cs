@@ -8,7 +8,7 @@ namespace WGestCom
     /// Second article detail view task. Its accessor order differs from WgcTaskArticleDetPic.
     /// </summary>
     [ComImport]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-1281-7AE9-AEB4-0000E80C11B9")]
     public interface WgcTaskArticleDetPif : sggComLib.ITask
     {

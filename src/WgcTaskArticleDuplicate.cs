@@ -10,7 +10,7 @@ namespace WGestCom
     /// </summary>
     [Guid("31017AE8-1181-7AE9-AEB4-0000E80C11B9")]
     [ComImport]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskArticleDuplicate : sggComLib.ITask
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -11,7 +11,7 @@ namespace WGestCom
     /// is safe but changing an id is not.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0F81-7AF5-AEB4-0000E80C11B9")]
     public interface WgcTaskPieceCliAcompte : sggComLib.ITask
     {

@@ -10,7 +10,7 @@ namespace WGestCom
     /// deposit task, so copying one declaration to make another needs a fresh Guid.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-1001-7AF5-AEB4-0000E80C11B9")]
     public interface WgcTaskPieceCliCancelAc : sggComLib.ITask
     {

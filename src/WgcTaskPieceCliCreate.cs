@@ -10,7 +10,7 @@ namespace WGestCom
     /// order in this file does not matter, but every id must match the server.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0B81-7AF5-AEB4-0000E80C11B9")]
     public interface WgcTaskPieceCliCreate : sggComLib.ITask
     {

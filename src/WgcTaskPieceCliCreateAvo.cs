@@ -10,7 +10,7 @@ namespace WGestCom
     /// typed creation interfaces, which share the same members.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0901-7AF5-AEB4-0000E80C11B9")]
     public interface WgcTaskPieceCliCreateAvo : sggComLib.ITask
     {

@@ -10,7 +10,7 @@ namespace WGestCom
     /// and only the Guid differs.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0501-7AF5-AEB4-0000E80C11B9")]
     public interface WgcTaskPieceCliCreateCde : sggComLib.ITask
     {

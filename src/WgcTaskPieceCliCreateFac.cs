@@ -10,7 +10,7 @@ namespace WGestCom
     /// the interface by it and not by name.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0101-7AF5-AEB4-0000E80C11B9")]
     public interface WgcTaskPieceCliCreateFac : sggComLib.ITask
     {

@@ -10,7 +10,7 @@ namespace WGestCom
     /// the deposit tasks, and the two extra flags use ids 25 and 41.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-0C81-7AF5-AEB4-0000E80C11B9")]
     public interface WgcTaskPieceCliDel : sggComLib.ITask
     {

@@ -10,7 +10,7 @@ namespace WGestCom
     /// tasks, and the bad-debt fields use ids 31, 32 and 34.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-1181-7AF5-AEB4-0000E80C11B9")]
     public interface WgcTaskPieceCliFacIrrec : sggComLib.ITask
     {

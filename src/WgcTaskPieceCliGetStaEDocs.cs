@@ -10,7 +10,7 @@ namespace WGestCom
     /// input and output go through Params, which must be filled before Run.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-1D01-7AF5-AEB4-0000E80C11B9")]
     public interface WgcTaskPieceCliGetStaEDocs : sggComLib.ITask
     {

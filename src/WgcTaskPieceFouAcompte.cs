@@ -8,7 +8,7 @@ namespace WGestCom
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0F81-7B03-AEB4-0000E80C11B9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskPieceFouAcompte : sggComLib.ITask {
 
         [System.Runtime.InteropServices.DispIdAttribute(1000)]

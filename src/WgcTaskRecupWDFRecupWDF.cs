@@ -9,7 +9,7 @@ namespace WGestCom
     /// the late-bound default, matching DispId 0. The GUID must match the registered type exactly
     /// or the cast from a COM object fails.
     /// </summary>
-    [ComImport, Guid("31017AE8-0081-7B0A-AEB4-0000E80C11B9"), TypeLibType(4160), DefaultMember("fldFlagRecup")]
+    [ComImport, Guid("31017AE8-0081-7B0A-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("fldFlagRecup")]
     public interface WgcTaskRecupWDFRecupWDF : sggComLib.ITask
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace WGestCom
     /// Same shape as the export-file recovery task above but with a different GUID, so each
     /// interface binds only to its own COM class.
     /// </summary>
-    [ComImport, Guid("31017AE8-0101-7B0A-AEB4-0000E80C11B9"), DefaultMember("fldFlagRecup"), TypeLibType(4160)]
+    [ComImport, Guid("31017AE8-0101-7B0A-AEB4-0000E80C11B9"), DefaultMember("fldFlagRecup"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskRecupWDFRecupWPI : sggComLib.ITask
     {
         [DispId(1000)] sggComLib.Table Params { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e8)][return: MarshalAs(UnmanagedType.Interface)] get; }

@@ -7,7 +7,7 @@ namespace WGestCom
     /// Task that changes the payment method. TypeLibType 4160 is kept from the type library and
     /// should not be edited by hand.
     /// </summary>
-    [Guid("31017AE8-0601-7AF6-AEB4-0000E80C11B9"), TypeLibType(4160), ComImport]
+    [Guid("31017AE8-0601-7AF6-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface WgcTaskRegCliChgModReg : sggComLib.ITask
     {
         [DispId(1000)] sggComLib.Table Params { [DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; }

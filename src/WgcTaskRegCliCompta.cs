@@ -7,7 +7,7 @@ namespace WGestCom
     /// Task that sends a customer payment to accounting. Members are bound by dispatch ID, so their
     /// order in the interface does not matter.
     /// </summary>
-    [Guid("31017AE8-0681-7AF6-AEB4-0000E80C11B9"), TypeLibType(4160), ComImport]
+    [Guid("31017AE8-0681-7AF6-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface WgcTaskRegCliCompta : sggComLib.ITask
     {
         [DispId(1000)] sggComLib.Table Params { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e8)][return: MarshalAs(UnmanagedType.Interface)] get; }

@@ -7,7 +7,7 @@ namespace WGestCom
     /// Task that creates a customer payment. The GUID differs from the open task only in one group,
     /// so copy it with care.
     /// </summary>
-    [Guid("31017AE8-0101-7AF6-AEB4-0000E80C11B9"), TypeLibType(4160), ComImport]
+    [Guid("31017AE8-0101-7AF6-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface WgcTaskRegCliCreate : sggComLib.ITask
     {
         [DispId(1000)] sggComLib.Table Params { [DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; }

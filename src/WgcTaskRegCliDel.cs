@@ -7,7 +7,7 @@ namespace WGestCom
     /// Task that deletes a customer payment. Dispatch IDs must stay as declared for COM binding to
     /// work.
     /// </summary>
-    [Guid("31017AE8-0201-7AF6-AEB4-0000E80C11B9"), TypeLibType(4160), ComImport]
+    [Guid("31017AE8-0201-7AF6-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface WgcTaskRegCliDel : sggComLib.ITask
     {
         [DispId(1000)] sggComLib.Table Params { [DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; }

@@ -7,7 +7,7 @@ namespace WGestCom
     /// Task that marks a customer payment as unpaid. Each property is reached through its dispatch
     /// ID, not its name.
     /// </summary>
-    [TypeLibType(4160), Guid("31017AE8-0281-7AF6-AEB4-0000E80C11B9"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0281-7AF6-AEB4-0000E80C11B9"), ComImport]
     public interface WgcTaskRegCliImpaye : sggComLib.ITask
     {
         [DispId(1000)] sggComLib.Table Params { [DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; }

@@ -7,7 +7,7 @@ namespace WGestCom
     /// Task that lists customer payments. Unlike the other interfaces, Params is declared with the
     /// hex DispId 0x3e8, which is still 1000.
     /// </summary>
-    [TypeLibType(4160), ComImport, Guid("31017AE8-0081-7AF6-AEB4-0000E80C11B9")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("31017AE8-0081-7AF6-AEB4-0000E80C11B9")]
     public interface WgcTaskRegCliList : sggComLib.ITask
     {
         [DispId(0x3e8)] sggComLib.Table Params { [DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; }

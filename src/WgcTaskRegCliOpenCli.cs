@@ -6,7 +6,7 @@ namespace WGestCom
     /// <summary>
     /// Task that opens the customer linked to a payment.
     /// </summary>
-    [TypeLibType(4160), Guid("31017AE8-0381-7AF6-AEB4-0000E80C11B9"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31017AE8-0381-7AF6-AEB4-0000E80C11B9"), ComImport]
     public interface WgcTaskRegCliOpenCli : sggComLib.ITask
     {
         [DispId(1000)] sggComLib.Table Params { [DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; }

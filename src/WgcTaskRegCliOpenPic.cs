@@ -6,7 +6,7 @@ namespace WGestCom
     /// <summary>
     /// Task that opens the document linked to a payment.
     /// </summary>
-    [Guid("31017AE8-0301-7AF6-AEB4-0000E80C11B9"), TypeLibType(4160), ComImport]
+    [Guid("31017AE8-0301-7AF6-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface WgcTaskRegCliOpenPic : sggComLib.ITask
     {
         [DispId(1000)] sggComLib.Table Params { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e8)][return: MarshalAs(UnmanagedType.Interface)] get; }

@@ -9,7 +9,7 @@ namespace WGestCom
     /// can bind through IDispatch by DispId or through the vtable.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0201-7B19-AEB4-0000E80C11B9")]
     public interface WgcTaskCommDel : sggComLib.ITask
     {
@@ -69,7 +69,7 @@ namespace WGestCom
     /// Declares only Params and Run, with nothing beyond the members every task interface shares.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0401-7B19-AEB4-0000E80C11B9")]
     public interface WgcTaskCommDesactive : sggComLib.ITask
     {
@@ -97,7 +97,7 @@ namespace WGestCom
     /// its vtable order matches that interface too.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0281-7B19-AEB4-0000E80C11B9")]
     public interface WgcTaskCommDupli : sggComLib.ITask
     {
@@ -134,7 +134,7 @@ namespace WGestCom
     /// Declares only the two shared members, with Params at DispId 1000 and Run at DispId 2000.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0081-7B19-AEB4-0000E80C11B9")]
     public interface WgcTaskCommListe : sggComLib.ITask
     {
@@ -158,7 +158,7 @@ namespace WGestCom
     /// 5 are not declared here, so do not renumber to close the gap.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0181-7B19-AEB4-0000E80C11B9")]
     public interface WgcTaskCommOpen : sggComLib.ITask
     {
@@ -242,7 +242,7 @@ namespace WGestCom
     /// Declares fldRwMode at DispId 1, the same layout as WgcTaskCommDel and WgcTaskCommDupli.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0481-7B19-AEB4-0000E80C11B9")]
     public interface WgcTaskCommSuppr : sggComLib.ITask
     {
@@ -279,7 +279,7 @@ namespace WGestCom
     /// First of the warehouse interfaces. It declares only Params and Run.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0501-7AED-AEB4-0000E80C11B9")]
     public interface WgcTaskDepotAutoFill : sggComLib.ITask
     {
@@ -303,7 +303,7 @@ namespace WGestCom
     /// DispId 2 for fldCreate, but the two are still separate members on separate interfaces.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0101-7AED-AEB4-0000E80C11B9")]
     public interface WgcTaskDepotCreateDep : sggComLib.ITask
     {
@@ -356,7 +356,7 @@ namespace WGestCom
     /// Declares a single extra property, fldAskConfirm.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0201-7AED-AEB4-0000E80C11B9")]
     public interface WgcTaskDepotDelDep : sggComLib.ITask
     {
@@ -396,7 +396,7 @@ namespace WGestCom
     /// it lines up with WgcTaskDepotOpenDep.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0081-7AED-AEB4-0000E80C11B9")]
     public interface WgcTaskDepotListeDep : sggComLib.ITask
     {
@@ -438,7 +438,7 @@ namespace WGestCom
     /// WgcTaskDepotOpenDep uses for fldCode.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0481-7AED-AEB4-0000E80C11B9")]
     public interface WgcTaskDepotMainDep : sggComLib.ITask
     {
@@ -480,7 +480,7 @@ namespace WGestCom
     /// DispIds stay the same.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0181-7AED-AEB4-0000E80C11B9")]
     public interface WgcTaskDepotOpenDep : sggComLib.ITask
     {
@@ -583,7 +583,7 @@ namespace WGestCom
     /// Declares only Params and Run.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0381-7AED-AEB4-0000E80C11B9")]
     public interface WgcTaskDepotTransfArt : sggComLib.ITask
     {
@@ -607,7 +607,7 @@ namespace WGestCom
     /// so casting an object to it only succeeds if that object implements this exact interface.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0081-7B1A-AEB4-0000E80C11B9")]
     public interface WgcTaskDosNewDocSE : sggComLib.ITask
     {
@@ -631,7 +631,7 @@ namespace WGestCom
     /// Params at DispId 1000 and Run at DispId 2000, in that order.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0281-7B09-AEB4-0000E80C11B9")]
     public interface WgcTaskETradeCatalog : sggComLib.ITask
     {
@@ -655,7 +655,7 @@ namespace WGestCom
     /// QueryInterface for this Guid.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0481-7B09-AEB4-0000E80C11B9")]
     public interface WgcTaskETradeDownload : sggComLib.ITask
     {
@@ -678,7 +678,7 @@ namespace WGestCom
     /// Declares only Params and Run.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0301-7B09-AEB4-0000E80C11B9")]
     public interface WgcTaskETradeImportOrders : sggComLib.ITask
     {
@@ -701,7 +701,7 @@ namespace WGestCom
     /// Declares only Params and Run.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0201-7B09-AEB4-0000E80C11B9")]
     public interface WgcTaskETradeMaintenance : sggComLib.ITask
     {
@@ -724,7 +724,7 @@ namespace WGestCom
     /// Declares only Params and Run.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0081-7B09-AEB4-0000E80C11B9")]
     public interface WgcTaskETradeOpenWebSite : sggComLib.ITask
     {
@@ -747,7 +747,7 @@ namespace WGestCom
     /// Declares only Params and Run.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0401-7B09-AEB4-0000E80C11B9")]
     public interface WgcTaskETradeShipCharge : sggComLib.ITask
     {
@@ -770,7 +770,7 @@ namespace WGestCom
     /// Declares only Params and Run.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0181-7B09-AEB4-0000E80C11B9")]
     public interface WgcTaskETradeUpdateServer : sggComLib.ITask
     {
@@ -794,7 +794,7 @@ namespace WGestCom
     /// takes the first slot and Run the second.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0101-7B09-AEB4-0000E80C11B9")]
     public interface WgcTaskETradeWizardCrea : sggComLib.ITask
     {

@@ -13,7 +13,7 @@ namespace WGestCom
     /// order they are declared, so reordering, inserting or removing members here shifts every slot
     /// after the change.
     /// </summary>
-    [Guid("31017AE8-0381-7B09-AEB4-0000E80C11B9"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("31017AE8-0381-7B09-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskETradeWizardModi : sggComLib.ITask
     {
         /// <summary>
@@ -30,7 +30,7 @@ namespace WGestCom
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d0)]
         void Run();
     }
-    [Guid("31017AE8-0281-7B0B-AEB4-0000E80C11B9"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("31017AE8-0281-7B0B-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskEcoTaxesAutoFill : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -38,7 +38,7 @@ namespace WGestCom
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d0)]
         void Run();
     }
-    [Guid("31017AE8-0201-7B0B-AEB4-0000E80C11B9"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("31017AE8-0201-7B0B-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskEcoTaxesCreate : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -52,7 +52,7 @@ namespace WGestCom
         [DispId(2)]
         bool fldCreate { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [return: MarshalAs(UnmanagedType.VariantBool)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [param: MarshalAs(UnmanagedType.VariantBool)] [param: In] set; }
     }
-    [Guid("31017AE8-0181-7B0B-AEB4-0000E80C11B9"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("31017AE8-0181-7B0B-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskEcoTaxesDel : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -62,7 +62,7 @@ namespace WGestCom
         [DispId(3)]
         bool fldNoAsk { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [return: MarshalAs(UnmanagedType.VariantBool)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [param: MarshalAs(UnmanagedType.VariantBool)] [param: In] set; }
     }
-    [Guid("31017AE8-0081-7B0B-AEB4-0000E80C11B9"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("31017AE8-0081-7B0B-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskEcoTaxesList : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -80,7 +80,7 @@ namespace WGestCom
     /// DefaultMember names fldCode because it carries DispId 0, the dispatch id that late-bound
     /// callers reach without naming a member. The attribute and the DispId must change together.
     /// </summary>
-    [Guid("31017AE8-0101-7B0B-AEB4-0000E80C11B9"), DefaultMember("fldCode"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("31017AE8-0101-7B0B-AEB4-0000E80C11B9"), DefaultMember("fldCode"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskEcoTaxesOpen : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -95,7 +95,7 @@ namespace WGestCom
         [DispId(5)]
         string fldRwMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
-    [Guid("31017AE8-0381-7B07-AEB4-0000E80C11B9"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("31017AE8-0381-7B07-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskEndExeConfSaveDGFiP : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -103,7 +103,7 @@ namespace WGestCom
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d0)]
         void Run();
     }
-    [Guid("31017AE8-0281-7B07-AEB4-0000E80C11B9"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("31017AE8-0281-7B07-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskEndExePurge : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -115,7 +115,7 @@ namespace WGestCom
     /// The default member here is fldRwMode, not fldCode, because it is fldRwMode that carries
     /// DispId 0 on this interface.
     /// </summary>
-    [Guid("31017AE8-0081-7B07-AEB4-0000E80C11B9"), DefaultMember("fldRwMode"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("31017AE8-0081-7B07-AEB4-0000E80C11B9"), DefaultMember("fldRwMode"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskEndExeTopClo : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -129,7 +129,7 @@ namespace WGestCom
         [DispId(0)]
         string fldRwMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
-    [Guid("31017AE8-0401-7AEB-AEB4-0000E80C11B9"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("31017AE8-0401-7AEB-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskFamArtAutoFill : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -137,7 +137,7 @@ namespace WGestCom
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d0)]
         void Run();
     }
-    [Guid("31017AE8-0101-7AEB-AEB4-0000E80C11B9"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("31017AE8-0101-7AEB-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskFamArtCreateFamArt : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -157,7 +157,7 @@ namespace WGestCom
         [DispId(3)]
         int fldCallMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [param: In] set; }
     }
-    [Guid("31017AE8-0201-7AEB-AEB4-0000E80C11B9"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("31017AE8-0201-7AEB-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskFamArtDelFamArt : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -179,7 +179,7 @@ namespace WGestCom
         [DispId(6)]
         string fldRwMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
-    [Guid("31017AE8-0081-7AEB-AEB4-0000E80C11B9"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("31017AE8-0081-7AEB-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskFamArtListFamArt : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -187,7 +187,7 @@ namespace WGestCom
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d0)]
         void Run();
     }
-    [Guid("31017AE8-0281-7AEB-AEB4-0000E80C11B9"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("31017AE8-0281-7AEB-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskFamArtMAJArt : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -195,7 +195,7 @@ namespace WGestCom
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d0)]
         void Run();
     }
-    [Guid("31017AE8-0381-7AEB-AEB4-0000E80C11B9"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("31017AE8-0381-7AEB-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskFamArtObjectif : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -207,7 +207,7 @@ namespace WGestCom
         [DispId(6)]
         string fldRwMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
-    [Guid("31017AE8-0181-7AEB-AEB4-0000E80C11B9"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("31017AE8-0181-7AEB-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskFamArtOpenFamArt : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -229,7 +229,7 @@ namespace WGestCom
     /// The GUIDs in this file differ only in a few hex digits. Each GUID must still match its own
     /// interface id exactly, or the QueryInterface behind a cast to this interface fails.
     /// </summary>
-    [Guid("31017AE8-0781-7AEE-AEB4-0000E80C11B9"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("31017AE8-0781-7AEE-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskFournAutoFill : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -237,7 +237,7 @@ namespace WGestCom
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d0)]
         void Run();
     }
-    [Guid("31017AE8-0181-7AEE-AEB4-0000E80C11B9"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("31017AE8-0181-7AEE-AEB4-0000E80C11B9"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskFournCreate : sggComLib.ITask
     {
         [DispId(0x3e8)]

@@ -11,7 +11,7 @@ namespace WGestCom
     /// </summary>
     [Guid("31017AE8-0B01-7AF5-AEB4-0000E80C11B9")]
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskPieceCliList : ITask
     {
     
@@ -85,7 +85,7 @@ namespace WGestCom
     /// </summary>
     [ComImport]
     [Guid("31017AE8-1701-7AF5-AEB4-0000E80C11B9")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskPieceCliListAct : ITask
     {
     
@@ -125,7 +125,7 @@ namespace WGestCom
     /// </summary>
     [ComImport]
     [Guid("31017AE8-0881-7AF5-AEB4-0000E80C11B9")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskPieceCliListAvo : ITask
     {
     
@@ -165,7 +165,7 @@ namespace WGestCom
     /// </summary>
     [ComImport]
     [Guid("31017AE8-0681-7AF5-AEB4-0000E80C11B9")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskPieceCliListBlv : ITask
     {
     
@@ -204,7 +204,7 @@ namespace WGestCom
     /// </summary>
     [Guid("31017AE8-0481-7AF5-AEB4-0000E80C11B9")]
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskPieceCliListCde : ITask
     {
     
@@ -243,7 +243,7 @@ namespace WGestCom
     /// </summary>
     [Guid("31017AE8-0281-7AF5-AEB4-0000E80C11B9")]
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskPieceCliListDev : ITask
     {
     
@@ -282,7 +282,7 @@ namespace WGestCom
     /// Représente une tâche WgcTaskPieceCliListFac
     /// </summary>
     [Guid("31017AE8-0081-7AF5-AEB4-0000E80C11B9")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface WgcTaskPieceCliListFac : ITask
     {
@@ -321,7 +321,7 @@ namespace WGestCom
     /// </summary>
     [Guid("31017AE8-1681-7AF5-AEB4-0000E80C11B9")]
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskPieceCliListLines : ITask
     {
     
@@ -384,7 +384,7 @@ namespace WGestCom
     /// </summary>
     [ComImport]
     [Guid("31017AE8-1901-7AF5-AEB4-0000E80C11B9")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskPieceCliModeStd : ITask
     {
     
@@ -421,7 +421,7 @@ namespace WGestCom
     /// </summary>
     [ComImport]
     [Guid("31017AE8-1481-7AF5-AEB4-0000E80C11B9")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskPieceCliNewAbonCli : ITask
     {
     
@@ -456,7 +456,7 @@ namespace WGestCom
     /// <summary>
     /// Représente une tâche WgcTaskPieceCliNoCompta
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("31017AE8-1801-7AF5-AEB4-0000E80C11B9")]
     [ComImport]
     public interface WgcTaskPieceCliNoCompta : ITask
@@ -493,7 +493,7 @@ namespace WGestCom
     /// <summary>
     /// Représente une tâche WgcTaskPieceCliOpen
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [Guid("31017AE8-0C01-7AF5-AEB4-0000E80C11B9")]
     public interface WgcTaskPieceCliOpen : ITask
@@ -566,7 +566,7 @@ namespace WGestCom
     /// </summary>
     [ComImport]
     [Guid("31017AE8-1401-7AF5-AEB4-0000E80C11B9")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WgcTaskPieceCliOpenArt : ITask
     {
     
@@ -609,7 +609,7 @@ namespace WGestCom
     /// Représente une tâche WgcTaskPieceCliOpenAvo
     /// </summary>
     [Guid("31017AE8-0981-7AF5-AEB4-0000E80C11B9")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface WgcTaskPieceCliOpenAvo : ITask
     {

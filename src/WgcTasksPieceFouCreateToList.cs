@@ -11,7 +11,7 @@ namespace WGestCom
     /// ID, or casting a task object to this type fails with InvalidCastException. Flags 0x1040 mark
     /// it dual and dispatchable.
     /// </summary>
-    [Guid("31017AE8-1801-7B03-AEB4-0000E80C11B9"), TypeLibType(0x1040), ComImport]
+    [Guid("31017AE8-1801-7B03-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface WgcTaskPieceFouCreateAuto : sggComLib.ITask
     {
         /// <summary>
@@ -66,7 +66,7 @@ namespace WGestCom
     /// This interface and the Blv, Cde and Fac ones have identical members and DispIds. Only the
     /// Guid tells them apart, so a copy-paste change must update the Guid.
     /// </summary>
-    [Guid("31017AE8-0901-7B03-AEB4-0000E80C11B9"), TypeLibType(0x1040), ComImport]
+    [Guid("31017AE8-0901-7B03-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface WgcTaskPieceFouCreateAvo : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -85,7 +85,7 @@ namespace WGestCom
         int fldOpenMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27)] [param: In] set; }
     }
 
-    [Guid("31017AE8-0701-7B03-AEB4-0000E80C11B9"), TypeLibType(0x1040), ComImport]
+    [Guid("31017AE8-0701-7B03-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface WgcTaskPieceFouCreateBlv : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -100,7 +100,7 @@ namespace WGestCom
         int fldOpenMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27)] [param: In] set; }
     }
 
-    [Guid("31017AE8-0501-7B03-AEB4-0000E80C11B9"), TypeLibType(0x1040), ComImport]
+    [Guid("31017AE8-0501-7B03-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface WgcTaskPieceFouCreateCde : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -115,7 +115,7 @@ namespace WGestCom
         int fldOpenMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27)] [param: In] set; }
     }
 
-    [Guid("31017AE8-0101-7B03-AEB4-0000E80C11B9"), TypeLibType(0x1040), ComImport]
+    [Guid("31017AE8-0101-7B03-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface WgcTaskPieceFouCreateFac : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -130,7 +130,7 @@ namespace WGestCom
         int fldOpenMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27)] [param: In] set; }
     }
 
-    [Guid("31017AE8-0C81-7B03-AEB4-0000E80C11B9"), TypeLibType(0x1040), ComImport]
+    [Guid("31017AE8-0C81-7B03-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface WgcTaskPieceFouDel : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -151,7 +151,7 @@ namespace WGestCom
         bool fldDeleteVal { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x29)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x29)] [param: In] set; }
     }
 
-    [Guid("31017AE8-0D01-7B03-AEB4-0000E80C11B9"), TypeLibType(0x1040), ComImport]
+    [Guid("31017AE8-0D01-7B03-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface WgcTaskPieceFouDuplicate : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -166,7 +166,7 @@ namespace WGestCom
         bool fldContTiersBloque { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1a)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1a)] [param: In] set; }
     }
 
-    [Guid("31017AE8-1181-7B03-AEB4-0000E80C11B9"), TypeLibType(0x1040), ComImport]
+    [Guid("31017AE8-1181-7B03-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface WgcTaskPieceFouFacIrrec : sggComLib.ITask
     {
         [DispId(0x3e8)]
@@ -183,7 +183,7 @@ namespace WGestCom
         bool fldBlockFou { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x22)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x22)] [param: In] set; }
     }
 
-    [Guid("31017AE8-0B01-7B03-AEB4-0000E80C11B9"), TypeLibType(0x1040), ComImport]
+    [Guid("31017AE8-0B01-7B03-AEB4-0000E80C11B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface WgcTaskPieceFouList : sggComLib.ITask
     {
         [DispId(0x3e8)]

@@ -6,7 +6,7 @@ namespace WGestCom {
   /// must come from the COM server and is then cast to this type. The Guid must match the server's
   /// IID exactly, or the cast fails with an InvalidCastException.
   /// </summary>
-  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-1201-7B03-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType((short) 4160)]
+  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-1201-7B03-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   public interface WgcTaskPieceFouPrint : ITask {
     /// <summary>
     /// DispId 1000 is the same on every task interface here, so late-bound callers can reach the
@@ -39,7 +39,7 @@ namespace WGestCom {
   /// <summary>
   /// Declares no fld properties. Any settings for this task can only travel through Params.
   /// </summary>
-  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-1581-7B03-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType((short) 4160)]
+  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-1581-7B03-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   public interface WgcTaskPieceFouPrnModels : ITask {
     [global::System.Runtime.InteropServices.DispId(1000)]
     Table Params { [global::System.Runtime.InteropServices.DispId(1000), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
@@ -52,7 +52,7 @@ namespace WGestCom {
   /// <summary>
   /// Purge task. Its settings are a limit date and two integer fields, all set before Run.
   /// </summary>
-  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-1701-7B03-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType((short) 4160)]
+  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-1701-7B03-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   public interface WgcTaskPieceFouPurge : ITask {
     [global::System.Runtime.InteropServices.DispId(1000)]
     Table Params { [global::System.Runtime.InteropServices.DispId(1000), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
@@ -88,7 +88,7 @@ namespace WGestCom {
   /// tasks; the numbering looks shared across the type library, so reuse an existing id rather than
   /// picking a new one for a field that already exists.
   /// </summary>
-  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-0E81-7B03-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType((short) 4160)]
+  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-0E81-7B03-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   public interface WgcTaskPieceFouRegler : ITask {
     [global::System.Runtime.InteropServices.DispId(1000)]
     Table Params { [global::System.Runtime.InteropServices.DispId(1000), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
@@ -125,7 +125,7 @@ namespace WGestCom {
   /// Refund task. It shares DispIds 3, 15, 21 and 33 with the settlement and transfer tasks, so one
   /// helper that sets fields by DispId works on all of them.
   /// </summary>
-  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-1101-7B03-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType((short) 4160)]
+  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-1101-7B03-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   public interface WgcTaskPieceFouRembAvo : ITask {
     [global::System.Runtime.InteropServices.DispId(1000)]
     Table Params { [global::System.Runtime.InteropServices.DispId(1000), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
@@ -162,7 +162,7 @@ namespace WGestCom {
   /// origin and 14–16 for the destination, in the order print, validate, settle. Keep that parallel
   /// when adding a step.
   /// </summary>
-  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-0F01-7B03-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType((short) 4160)]
+  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-0F01-7B03-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   public interface WgcTaskPieceFouTransfert : ITask {
     [global::System.Runtime.InteropServices.DispId(1000)]
     Table Params { [global::System.Runtime.InteropServices.DispId(1000), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
@@ -233,7 +233,7 @@ namespace WGestCom {
   /// Validation task. Its only field is the confirmation switch at DispId 1, the same slot used on
   /// the settlement and transfer tasks.
   /// </summary>
-  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-0E01-7B03-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType((short) 4160)]
+  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-0E01-7B03-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   public interface WgcTaskPieceFouValidate : ITask {
     [global::System.Runtime.InteropServices.DispId(1000)]
     Table Params { [global::System.Runtime.InteropServices.DispId(1000), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
@@ -250,7 +250,7 @@ namespace WGestCom {
   /// The prospect interfaces use a different Guid family (…-7B0C-…) from the supplier-document
   /// tasks (…-7B03-…). Copy the Guid from the type library, not from a neighbour here.
   /// </summary>
-  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-0101-7B0C-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType((short) 4160)]
+  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-0101-7B0C-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   public interface WgcTaskProsCreate : ITask {
     [global::System.Runtime.InteropServices.DispId(1000)]
     Table Params { [global::System.Runtime.InteropServices.DispId(1000), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
@@ -274,7 +274,7 @@ namespace WGestCom {
   /// Deletion task. Its confirmation switch is named fldNoConfirm, not fldNoAskConfirm, but it sits
   /// at the same DispId 1, so by-id callers treat both alike.
   /// </summary>
-  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-0201-7B0C-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType((short) 4160)]
+  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-0201-7B0C-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   public interface WgcTaskProsDel : ITask {
     [global::System.Runtime.InteropServices.DispId(1000)]
     Table Params { [global::System.Runtime.InteropServices.DispId(1000), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
@@ -291,7 +291,7 @@ namespace WGestCom {
   /// Listing task. Its mode is passed as a string, not an int, so values are compared as text by
   /// the server.
   /// </summary>
-  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-0081-7B0C-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType((short) 4160)]
+  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-0081-7B0C-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   public interface WgcTaskProsList : ITask {
     [global::System.Runtime.InteropServices.DispId(1000)]
     Table Params { [global::System.Runtime.InteropServices.DispId(1000), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
@@ -308,7 +308,7 @@ namespace WGestCom {
   /// Opening task. The record to open is chosen by fldCode, a string key, unlike the int ids used
   /// on the document tasks.
   /// </summary>
-  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-0181-7B0C-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType((short) 4160)]
+  [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("31017AE8-0181-7B0C-AEB4-0000E80C11B9"), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   public interface WgcTaskProsOpen : ITask {
     [global::System.Runtime.InteropServices.DispId(1000)]
     Table Params { [global::System.Runtime.InteropServices.DispId(1000), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }

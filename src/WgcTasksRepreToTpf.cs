@@ -8,7 +8,7 @@ namespace WGestCom {
     /// bind either through the vtable or through IDispatch by DispId, so both the member order and
     /// the DispIds must stay as they are in the type library.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0181-7AF3-AEB4-0000E80C11B9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface WgcTaskRepreOpen : sggComLib.ITask {
@@ -77,7 +77,7 @@ namespace WGestCom {
     /// <summary>
     /// This task exposes only Run and Params, so any input must go through the Params table.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0281-7B00-AEB4-0000E80C11B9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface WgcTaskTpfAutoFill : sggComLib.ITask {
@@ -97,7 +97,7 @@ namespace WGestCom {
     /// This interface has the same fldCode and fldRwMode ids as WgcTaskRepreOpen but no
     /// fldCallMode. Id 5 is not defined here.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0301-7AF3-AEB4-0000E80C11B9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface WgcTaskRepreOpenComm : sggComLib.ITask {
@@ -138,7 +138,7 @@ namespace WGestCom {
     /// <summary>
     /// Only Run and Params are declared here. The interface has no option fields.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0401-7B00-AEB4-0000E80C11B9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface WgcTaskTpfDefTx : sggComLib.ITask {
@@ -158,7 +158,7 @@ namespace WGestCom {
     /// fldOpenMode uses DispId 9, which does not follow on from the other fields here. The id must
     /// match the type library, not the position of the member.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0481-7AF3-AEB4-0000E80C11B9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface WgcTaskRepreStats : sggComLib.ITask {
@@ -212,7 +212,7 @@ namespace WGestCom {
     /// Only Run and Params are declared here. The GUID differs from the other tarif-family tasks
     /// only in its middle groups, so take care not to swap GUIDs when editing.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0781-7AF0-AEB4-0000E80C11B9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface WgcTaskTarifFamNewRem : sggComLib.ITask {
@@ -231,7 +231,7 @@ namespace WGestCom {
     /// <summary>
     /// Only Run and Params are declared here.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0381-7AF0-AEB4-0000E80C11B9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface WgcTaskTarifFamListTarFam : sggComLib.ITask {
@@ -252,7 +252,7 @@ namespace WGestCom {
     /// members belong to different interfaces, and their names suggest opposite senses, so read
     /// each one by its own name.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0601-7AF0-AEB4-0000E80C11B9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface WgcTaskTarifFamDelTarFam : sggComLib.ITask {
@@ -284,7 +284,7 @@ namespace WGestCom {
     /// This interface has the same member layout as WgcTaskRepreOpenComm: Run, Params, fldCode at 2
     /// and fldRwMode at 6.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0681-7AF3-AEB4-0000E80C11B9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface WgcTaskRepreObj : sggComLib.ITask {
@@ -325,7 +325,7 @@ namespace WGestCom {
     /// <summary>
     /// Only Run and Params are declared here.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0801-7AF0-AEB4-0000E80C11B9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface WgcTaskTarifFamNewSold : sggComLib.ITask {
@@ -345,7 +345,7 @@ namespace WGestCom {
     /// Apart from its GUID, the layout is identical to WgcTaskTarifFamDelTarFam, with fldAskConfirm
     /// at DispId 1.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0881-7AF0-AEB4-0000E80C11B9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface WgcTaskTarifFamDuplicate : sggComLib.ITask {
@@ -374,7 +374,7 @@ namespace WGestCom {
     /// Here fldRwMode takes DispId 5, not 6. Calls by name resolve through GetIDsOfNames, but
     /// cached ids from other tasks would not.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0581-7AF0-AEB4-0000E80C11B9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface WgcTaskTarifFamOpenTarFam : sggComLib.ITask {
@@ -404,7 +404,7 @@ namespace WGestCom {
     /// <summary>
     /// Only Run and Params are declared here.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0901-7AF0-AEB4-0000E80C11B9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface WgcTaskTarifFamAutoFill : sggComLib.ITask {
@@ -424,7 +424,7 @@ namespace WGestCom {
     /// DefaultMember must name the member that has DispId 0. Late-bound access without a member
     /// name, such as obj() in VB, reads or writes fldRwMode.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0081-7B08-AEB4-0000E80C11B9")]
     [System.Reflection.DefaultMemberAttribute("fldRwMode")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -486,7 +486,7 @@ namespace WGestCom {
     /// This is the same default-member arrangement as WgcTaskStatsGlobStatsGlob. fldRwMode at
     /// DispId 0 is the value read by unnamed late-bound access.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0081-7AFD-AEB4-0000E80C11B9")]
     [System.Reflection.DefaultMemberAttribute("fldRwMode")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -535,7 +535,7 @@ namespace WGestCom {
     /// <summary>
     /// Only Run and Params are declared here.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0401-7AF0-AEB4-0000E80C11B9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface WgcTaskTarifFamNewTarFam : sggComLib.ITask {
@@ -554,7 +554,7 @@ namespace WGestCom {
     /// <summary>
     /// fldCode is the only option field on this task, at DispId 2.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0201-7B00-AEB4-0000E80C11B9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface WgcTaskTpfCreate : sggComLib.ITask {
@@ -585,7 +585,7 @@ namespace WGestCom {
     /// fldNoAsk shares DispId 1 with fldAskConfirm on other interfaces, but it is a separate member
     /// of this interface.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("31017AE8-0181-7B00-AEB4-0000E80C11B9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface WgcTaskTpfDel : sggComLib.ITask {
