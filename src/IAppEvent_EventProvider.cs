@@ -13,10 +13,8 @@ namespace WGestCom
 
 		private void Init()
 		{
-			IConnectionPoint tmp;
-			Guid g = new Guid(new byte[] {0x01,0x00,0x00,0x10,0x0a,0x10,0x02,0x00,0xae,0xb4,0x00,0x00,0xe8,0x0c,0x11,0xb9});
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-			m_ConnectionPoint= (IConnectionPoint)tmp;
+			Guid g = typeof(sggComLib.IAppEvent).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		public void add_Notify(IAppEvent_NotifyEventHandler h)
@@ -30,11 +28,9 @@ namespace WGestCom
 					Init();
 				}
 				IAppEvent_SinkHelper helper = new IAppEvent_SinkHelper();
-				int cookie = 0;
 				// Each handler gets its own sink, and the returned cookie identifies that sink for
 				// Unadvise.
-				m_ConnectionPoint.Advise(helper, out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 				helper.m_NotifyDelegate = h;
 				m_aEventSinkHelpers.Add(helper);
 			}
