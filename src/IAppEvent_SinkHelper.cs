@@ -12,10 +12,10 @@ namespace WGestCom
 		/// <summary>
 		/// Returns null to the component when no handler is attached to this sink.
 		/// </summary>
-		public string Notify(string param1, string param2, string param3)
+		public string Notify(string ClientName, string Selector, string Args)
 		{
 			if (m_NotifyDelegate != null)
-				return m_NotifyDelegate(param1, param2, param3);
+				return m_NotifyDelegate(ClientName, Selector, Args);
 			else
 				return null;
 		}
