@@ -108,10 +108,11 @@ namespace WGestCom
     }
 
     /// <summary>
-    /// The interface shares the coclass GUID, so "new WGestComApp()" in C# creates WGestComAppClass
-    /// through the CoClass attribute. Its events come through IAppEvent_Event.
+    /// "new WGestComApp()" in C# creates WGestComAppClass through the CoClass attribute, then asks
+    /// it for this GUID, the IID of its default interface sggComLib.IApplication. Its events come
+    /// through IAppEvent_Event.
     /// </summary>
-    [ComImport, Guid("10017AE8-0000-847E-AEB4-0000E80C11B9"), CoClass(typeof(WGestComAppClass))]
+    [ComImport, Guid("10000001-100A-0001-AEB4-0000E80C11B9"), CoClass(typeof(WGestComAppClass))]
     public interface WGestComApp : sggComLib.IApplication, IAppEvent_Event
     {
     }

@@ -67,7 +67,9 @@ namespace WGestComServer
 
         public App(Server server) { this.server = server; }
 
-        public override bool Serves(Type t) => t.IsAssignableFrom(typeof(WGestComApp));
+        /// <summary>QueryInterface by the IID: the application serves its default interface,
+        /// sggComLib.IApplication; its events come through the runtime's IAppEvent_Event.</summary>
+        public override bool Serves(Type t) => t.GUID == typeof(sggComLib.IApplication).GUID || t == typeof(IAppEvent_Event);
 
         public override object Call(MethodInfo m, object[] a)
         {

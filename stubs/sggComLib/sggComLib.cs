@@ -34,6 +34,7 @@ namespace sggComLib
     }
     public interface Task : ITask { }
 
+    [Guid("10000001-100A-0001-AEB4-0000E80C11B9")]
     public interface IApplication
     {
         string get_Name(int NameType);
